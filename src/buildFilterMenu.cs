@@ -1,0 +1,9 @@
+namespace ElsaLix
+{
+    /// <summary>
+    /// Holds no members, so creating it gives nothing to call.
+    /// </summary>
+    internal class buildFilterMenu
+    {
+    }
+}
