@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace ElsaLix
+{
+    /// <summary>
+    /// The main menu: one button for each screen of the program.
+    /// </summary>
+    public partial class glavniMeni : Form
+    {
+        public glavniMeni()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,108 @@
+// Replacement for the DrakeUI.Framework control library: each control is the matching
+// Windows Forms control, with the styling properties the designers set kept as plain properties.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DrakeUI.Framework
+{
+    public enum UIStyle { Custom, Blue, Green, Orange, Red, Gray, White, DarkBlue, Black }
+
+    public enum UIDropDownStyle { DropDown, DropDownList }
+
+    public class DrakeUITextBox : TextBox
+    {
+        public UIStyle Style { get; set; }
+        public bool StyleCustomMode { get; set; }
+        public Color FillColor { get; set; }
+        public Color RectColor { get; set; }
+        public Color RectDisableColor { get; set; }
+        public int Radius { get; set; }
+        public string Watermark { get; set; }
+        public double Maximum { get; set; }
+        public double Minimum { get; set; }
+        public AutoValidate AutoValidate { get; set; }
+
+        // Raised once when the box is first created, as a user control's Load is.
+        public event EventHandler Load;
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Load?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    public class DrakeUIComboBox : ComboBox
+    {
+        public UIStyle Style { get; set; }
+        public bool StyleCustomMode { get; set; }
+        public Color FillColor { get; set; }
+        public Color RectColor { get; set; }
+        public Color RectDisableColor { get; set; }
+        public int Radius { get; set; }
+        public string Watermark { get; set; }
+        public ContentAlignment TextAlignment { get; set; }
+
+        public new UIDropDownStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UIDropDownStyle.DropDownList : UIDropDownStyle.DropDown; }
+            set { base.DropDownStyle = value == UIDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+    }
+
+    public class DrakeUIDatePicker : DateTimePicker
+    {
+        public UIStyle Style { get; set; }
+        public bool StyleCustomMode { get; set; }
+        public Color FillColor { get; set; }
+        public Color RectColor { get; set; }
+        public Color RectDisableColor { get; set; }
+        public int Radius { get; set; }
+        public string Watermark { get; set; }
+        public int MaxLength { get; set; }
+        public int SymbolDropDown { get; set; }
+        public int SymbolNormal { get; set; }
+        public ContentAlignment TextAlignment { get; set; }
+
+        // The picker's own change event hands on the new date.
+        public new event Action<object, DateTime> ValueChanged;
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            base.OnValueChanged(eventargs);
+            ValueChanged?.Invoke(this, Value);
+        }
+    }
+
+    public class DrakeUIButton : Button
+    {
+        public UIStyle Style { get; set; }
+        public bool StyleCustomMode { get; set; }
+        public Color FillColor { get; set; }
+        public Color FillHoverColor { get; set; }
+        public Color FillPressColor { get; set; }
+        public Color FillSelectedColor { get; set; }
+        public Color RectColor { get; set; }
+        public Color RectDisableColor { get; set; }
+        public Color RectHoverColor { get; set; }
+        public Color RectPressColor { get; set; }
+        public Color RectSelectedColor { get; set; }
+        public int Radius { get; set; }
+    }
+
+    public class DrakeUILabel : Label
+    {
+        public UIStyle Style { get; set; }
+    }
+
+    public class DrakeUIDataGridView : DataGridView
+    {
+        public UIStyle Style { get; set; }
+        public Color RectColor { get; set; }
+        public int SelectedIndex { get; set; }
+        public bool ShowGridLine { get; set; }
+        public bool ShowRect { get; set; }
+        public Color StripeOddColor { get; set; }
+    }
+}
