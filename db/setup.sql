@@ -17,5 +17,5 @@ CREATE TABLE korisnici (
 ) DEFAULT CHARSET=utf8mb4;
 
 INSERT INTO korisnici (korisnik, lozinka, uloga, grad) VALUES
-  ('admin', 'admin123', 'superadmin', 'Крушевац'),
-  ('operater', 'operater123', 'korisnik', 'Крушевац');
+  ('admin', 'admin123', 'superadmin', 'Кикинда'),
+  ('operater', 'operater123', 'korisnik', 'Кикинда');

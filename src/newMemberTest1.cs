@@ -42,8 +42,8 @@ namespace ElsaLix
                     broj1[3] = toTitleCase(msqlDataReader1.GetString("ПунБрој").ToLower());
                     broj1[4] = toTitleCase(msqlDataReader1.GetString("Место").ToLower());
                     broj1[5] = toTitleCase(msqlDataReader1.GetString("БирачкоМесто").ToLower());
-                    broj1[6] = toTitleCase(msqlDataReader1.GetString("Поштански Број").ToLower());
-                    broj1[7] = toTitleCase(msqlDataReader1.GetString("Месни Одбор").ToLower());
+                    broj1[6] = toTitleCase(msqlDataReader1.GetString("ПоштанскиБрој").ToLower());
+                    broj1[7] = toTitleCase(msqlDataReader1.GetString("МесниОдбор").ToLower());
                     broj1[8] = toTitleCase(msqlDataReader1.GetString("Пол").ToLower());
                 }
                 // The reader must be closed before polDatumClana or any other command runs on CON,

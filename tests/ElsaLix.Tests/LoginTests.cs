@@ -18,7 +18,7 @@ namespace ElsaLix.Tests
             glavniMeni meni = Application.OpenForms.OfType<glavniMeni>().Single();
             Assert.Equal("operater", Login.passingKorisnik);
             Assert.Equal("korisnik", Login.passingRole);
-            Assert.Equal("Крушевац", Login.passingGrad);
+            Assert.Equal("Кикинда", Login.passingGrad);
             meni.Close();
             Assert.True(login.IsDisposed);
         }
