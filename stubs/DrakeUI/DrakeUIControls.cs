@@ -44,10 +44,38 @@ namespace DrakeUI.Framework
         public string Watermark { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
+        // Each box keeps its own selection, as the real control's list does: two boxes bound to one
+        // table do not move each other.
+        public DrakeUIComboBox() { BindingContext = new BindingContext(); }
+
+        // SelectedIndex = -1 clears the box. Mono's list binding cannot go below the first row and
+        // would select it again; that one call back is let go.
+        private bool clearing;
+
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { if (clearing && value != -1) clearing = false; else base.SelectedIndex = value; }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            clearing = base.SelectedIndex == -1 && DataManager != null && DataManager.Position > 0;
+            try { base.OnSelectedIndexChanged(e); }
+            finally { clearing = false; }
+        }
+
         public new UIDropDownStyle DropDownStyle
         {
             get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UIDropDownStyle.DropDownList : UIDropDownStyle.DropDown; }
             set { base.DropDownStyle = value == UIDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        // Rebound to a list with nothing selected, the box shows no text, as on Windows (Mono kept the old item's).
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (SelectedIndex == -1) Text = "";
         }
     }
 
