@@ -34,14 +34,14 @@ namespace ElsaLix
             pregledView.Location = new Point(12, 12);
             pregledView.Name = "pregledView";
             pregledView.ReadOnly = true;
-            pregledView.Size = new Size(1176, 328);
+            pregledView.Size = new Size(976, 300);
             pregledView.TabIndex = 0;
             // 
             // crystalReportViewer1
             // 
-            crystalReportViewer1.Location = new Point(12, 385);
+            crystalReportViewer1.Location = new Point(12, 358);
             crystalReportViewer1.Name = "crystalReportViewer1";
-            crystalReportViewer1.Size = new Size(1176, 303);
+            crystalReportViewer1.Size = new Size(976, 270);
             crystalReportViewer1.TabIndex = 2;
             // 
             // printBtn
@@ -50,7 +50,7 @@ namespace ElsaLix
             printBtn.FlatStyle = FlatStyle.Flat;
             printBtn.Image = Properties.Resources.printer2;
             printBtn.ImageAlign = ContentAlignment.MiddleLeft;
-            printBtn.Location = new Point(1077, 345);
+            printBtn.Location = new Point(876, 318);
             printBtn.Name = "printBtn";
             printBtn.Size = new Size(112, 35);
             printBtn.TabIndex = 1;
@@ -64,7 +64,7 @@ namespace ElsaLix
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.White;
-            ClientSize = new Size(1200, 700);
+            ClientSize = new Size(1000, 640);
             Controls.Add(pregledView);
             Controls.Add(printBtn);
             Controls.Add(crystalReportViewer1);
