@@ -24,12 +24,13 @@ namespace ElsaLix
             // 
             // btnKapilarniStart
             // 
-            this.btnKapilarniStart.Enabled = false;
+            this.btnKapilarniStart.Enabled = true;
             this.btnKapilarniStart.Location = new System.Drawing.Point(20, 20);
             this.btnKapilarniStart.Name = "btnKapilarniStart";
             this.btnKapilarniStart.Size = new System.Drawing.Size(260, 36);
             this.btnKapilarniStart.TabIndex = 0;
             this.btnKapilarniStart.Text = "Капиларни глас 2022";
+            this.btnKapilarniStart.Click += new System.EventHandler(this.btnKapilarniStart_Click);
             // 
             // btnKapilarniLista
             // 

@@ -12,5 +12,10 @@ namespace ElsaLix
         {
             InitializeComponent();
         }
+
+        private void btnKapilarniStart_Click(object sender, EventArgs e)
+        {
+            new kapilarniStart().Show();
+        }
     }
 }
