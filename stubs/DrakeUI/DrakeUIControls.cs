@@ -105,4 +105,6 @@ namespace DrakeUI.Framework
         public bool ShowRect { get; set; }
         public Color StripeOddColor { get; set; }
     }
+
+    public class DrakeUIRichTextBox : RichTextBox { }
 }
