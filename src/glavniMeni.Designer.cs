@@ -60,12 +60,13 @@ namespace ElsaLix
             // 
             // btnSms
             // 
-            this.btnSms.Enabled = false;
+            this.btnSms.Enabled = true;
             this.btnSms.Location = new System.Drawing.Point(20, 204);
             this.btnSms.Name = "btnSms";
             this.btnSms.Size = new System.Drawing.Size(260, 36);
             this.btnSms.TabIndex = 4;
             this.btnSms.Text = "SMS поруке";
+            this.btnSms.Click += new System.EventHandler(this.btnSms_Click);
             // 
             // glavniMeni
             // 

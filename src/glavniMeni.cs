@@ -12,5 +12,10 @@ namespace ElsaLix
         {
             InitializeComponent();
         }
+
+        private void btnSms_Click(object sender, EventArgs e)
+        {
+            new smsSender().Show();
+        }
     }
 }
