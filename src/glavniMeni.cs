@@ -17,5 +17,10 @@ namespace ElsaLix
         {
             new kapilarniStart().Show();
         }
+
+        private void btnSms_Click(object sender, EventArgs e)
+        {
+            new smsSender().Show();
+        }
     }
 }
