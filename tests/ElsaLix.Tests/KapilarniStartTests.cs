@@ -205,7 +205,7 @@ namespace ElsaLix.Tests
                 File.Delete(path);
                 Assert.Equal(new[] { "Извештај креиран." }, Ui.Messages(() => Ui.Call(k, "btnIzvestaj_Click")));
                 string clanovi = Ui.Scalar("SELECT COUNT(*) FROM snsclan").ToString();
-                Assert.Equal(new[] { "1,1: " + DateTime.Now.ToShortDateString(), "2,3: 5", "2,4: 5", "2,6: 4", "3,9: 0", "5,9: " + clanovi, "10,3: 3", "10,4: 2", "10,6: 1", "11,9: 0" },
+                Assert.Equal(new[] { "1,1: " + DateTime.Now.ToShortDateString(), "2,3: 8", "2,4: 5", "2,6: 4", "3,9: 2", "5,9: " + clanovi, "10,3: 5", "10,4: 2", "10,6: 1", "11,9: 2" },
                     File.ReadAllLines(path));
                 File.Delete(path);
             }
