@@ -93,6 +93,20 @@ namespace DrakeUI.Framework
         public int SymbolNormal { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
+        public DrakeUIDatePicker()
+        {
+            Format = DateTimePickerFormat.Custom;
+            CustomFormat = "yyyy-MM-dd";
+        }
+
+        // The picker's text is its date as yyyy-MM-dd, shown or not (Mono's is empty until the
+        // picker is shown); a date set as text sets the value.
+        public override string Text
+        {
+            get { return Value.ToString("yyyy-MM-dd"); }
+            set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; }
+        }
+
         // The picker's own change event hands on the new date.
         public new event Action<object, DateTime> ValueChanged;
 
