@@ -83,7 +83,7 @@ namespace ElsaLix
             else if (x.SelectedIndex == 55) d.Value = new DateTime(2000, 10, 20);
             else if (x.SelectedIndex == 56) d.Value = new DateTime(2000, 10, 27);
             else if (x.SelectedIndex == 57) d.Value = new DateTime(2000, 10, 31);
-            else if (x.SelectedIndex == 58) d.Value = new DateTime(2000, 10, 3);
+            else if (x.SelectedIndex == 58) d.Value = new DateTime(2000, 11, 3);
             else if (x.SelectedIndex == 59) d.Value = new DateTime(2000, 11, 5);
             else if (x.SelectedIndex == 60) d.Value = new DateTime(2000, 11, 8);
             else if (x.SelectedIndex == 61) d.Value = new DateTime(2000, 11, 11);
