@@ -315,6 +315,14 @@ namespace ElsaLix
                     return (pomGodina, pomMjesec, pomDan);
                 }
             }
+            else if (pomRazlika != niz[12] - 48)
+            {
+                x.ForeColor = Color.Red;
+                MessageBox.Show("Унети матични број НИЈЕ исправан!", "Грешка",
+                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                x.Focus();
+                return (pomGodina, pomMjesec, pomDan);
+            }
             else
             {
                 m.Invoke();
