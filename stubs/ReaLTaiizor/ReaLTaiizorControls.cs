@@ -54,6 +54,13 @@ namespace ReaLTaiizor.Controls
     {
         public bool ShowOuterBorders { get; set; }
         public Color SquareColor { get; set; }
+
+        // The tabs are owner-drawn, so each tab's caption is drawn here.
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            base.OnDrawItem(e);
+            TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, Font, e.Bounds, Color.FromArgb(76, 76, 77));
+        }
     }
 
     public class AirSeparator : Control
