@@ -51,12 +51,13 @@ namespace ElsaLix
             // 
             // btnClanovi
             // 
-            this.btnClanovi.Enabled = false;
+            this.btnClanovi.Enabled = true;
             this.btnClanovi.Location = new System.Drawing.Point(20, 158);
             this.btnClanovi.Name = "btnClanovi";
             this.btnClanovi.Size = new System.Drawing.Size(260, 36);
             this.btnClanovi.TabIndex = 3;
             this.btnClanovi.Text = "Чланови";
+            this.btnClanovi.Click += new System.EventHandler(this.btnClanovi_Click);
             // 
             // btnSms
             // 

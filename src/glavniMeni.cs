@@ -12,5 +12,10 @@ namespace ElsaLix
         {
             InitializeComponent();
         }
+
+        private void btnClanovi_Click(object sender, EventArgs e)
+        {
+            new clanovi().Show();
+        }
     }
 }
