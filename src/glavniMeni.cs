@@ -17,5 +17,15 @@ namespace ElsaLix
         {
             new clanovi().Show();
         }
+
+        private void btnKapilarniStart_Click(object sender, EventArgs e)
+        {
+            new kapilarniStart().Show();
+        }
+
+        private void btnSms_Click(object sender, EventArgs e)
+        {
+            new smsSender().Show();
+        }
     }
 }
