@@ -42,12 +42,13 @@ namespace ElsaLix
             // 
             // btnIzjavaBiraca
             // 
-            this.btnIzjavaBiraca.Enabled = false;
+            this.btnIzjavaBiraca.Enabled = true;
             this.btnIzjavaBiraca.Location = new System.Drawing.Point(20, 112);
             this.btnIzjavaBiraca.Name = "btnIzjavaBiraca";
             this.btnIzjavaBiraca.Size = new System.Drawing.Size(260, 36);
             this.btnIzjavaBiraca.TabIndex = 2;
             this.btnIzjavaBiraca.Text = "Изјаве бирача";
+            this.btnIzjavaBiraca.Click += new System.EventHandler(this.btnIzjavaBiraca_Click);
             // 
             // btnClanovi
             // 

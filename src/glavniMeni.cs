@@ -12,5 +12,10 @@ namespace ElsaLix
         {
             InitializeComponent();
         }
+
+        private void btnIzjavaBiraca_Click(object sender, EventArgs e)
+        {
+            new izjavaBiraca().Show();
+        }
     }
 }
