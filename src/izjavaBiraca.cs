@@ -742,7 +742,8 @@ namespace ElsaLix
             foreach (Process process in processes)
             {
                 if (Process.GetCurrentProcess().Id == process.Id) { continue; }
-                if (process.ProcessName.Contains("WINWORD")) { pidList.Add(process.Id); }
+                // Mono reads the name only when asked, and throws for a process that has ended since.
+                try { if (process.ProcessName.Contains("WINWORD")) { pidList.Add(process.Id); } } catch (InvalidOperationException) { }
             }
             return pidList;
         }
