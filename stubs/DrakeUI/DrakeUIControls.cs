@@ -65,6 +65,9 @@ namespace DrakeUI.Framework
         public int SymbolNormal { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
+        // Its Text is the date as yyyy-MM-dd, read and written (the designers set it that way).
+        public DrakeUIDatePicker() { Format = DateTimePickerFormat.Custom; CustomFormat = "yyyy-MM-dd"; }
+
         // The picker's own change event hands on the new date.
         public new event Action<object, DateTime> ValueChanged;
 
