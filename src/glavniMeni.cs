@@ -13,9 +13,19 @@ namespace ElsaLix
             InitializeComponent();
         }
 
+        private void btnKapilarniStart_Click(object sender, EventArgs e)
+        {
+            new kapilarniStart().Show();
+        }
+
         private void btnIzjavaBiraca_Click(object sender, EventArgs e)
         {
             new izjavaBiraca().Show();
+        }
+
+        private void btnSms_Click(object sender, EventArgs e)
+        {
+            new smsSender().Show();
         }
     }
 }
