@@ -23,6 +23,11 @@ namespace ElsaLix
             new kapilarniStart().Show();
         }
 
+        private void btnIzjavaBiraca_Click(object sender, EventArgs e)
+        {
+            new izjavaBiraca().Show();
+        }
+
         private void btnSms_Click(object sender, EventArgs e)
         {
             new smsSender().Show();
