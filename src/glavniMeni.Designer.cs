@@ -34,12 +34,13 @@ namespace ElsaLix
             // 
             // btnKapilarniLista
             // 
-            this.btnKapilarniLista.Enabled = false;
+            this.btnKapilarniLista.Enabled = true;
             this.btnKapilarniLista.Location = new System.Drawing.Point(20, 66);
             this.btnKapilarniLista.Name = "btnKapilarniLista";
             this.btnKapilarniLista.Size = new System.Drawing.Size(260, 36);
             this.btnKapilarniLista.TabIndex = 1;
             this.btnKapilarniLista.Text = "Капиларна листа 2024";
+            this.btnKapilarniLista.Click += new System.EventHandler(this.btnKapilarniLista_Click);
             // 
             // btnIzjavaBiraca
             // 

@@ -28,6 +28,11 @@ namespace ElsaLix
             new izjavaBiraca().Show();
         }
 
+        private void btnKapilarniLista_Click(object sender, EventArgs e)
+        {
+            new kapilarniLista().Show();
+        }
+
         private void btnSms_Click(object sender, EventArgs e)
         {
             new smsSender().Show();

@@ -44,6 +44,14 @@ namespace DrakeUI.Framework
         public string Watermark { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
+        // DrakeUI draws its own box, so designers may give it a transparent back colour, which a
+        // plain combo box refuses; the box then keeps its own colour.
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
+        }
+
         // Each box keeps its own selection, as the real control's list does: two boxes bound to one
         // table do not move each other.
         public DrakeUIComboBox() { BindingContext = new BindingContext(); }
