@@ -208,9 +208,9 @@ namespace ElsaLix.Tests
                     shown = string.Join("|", ed.txt1.Text, ed.txt2.Text, ed.cmbMesto.Text, ed.cmbAdresa.Text, ed.txt3.Text, ed.txt4.Text,
                         ed.comboPodnosilac.Text, ed.comboPrep.Text, ed.comboSrodstvo.Text, ed.brojListe.Text,
                         ed.datumR.Value.ToString("yyyy-MM-dd"), ed.datumL.Value.ToString("yyyy-MM-dd"));
-                    ed.telefonPodnosilac.Text = "0712";
-                    phone = Ui.Messages(() => Ui.Call(ed, "proveraMobilnog", ed.telefonPodnosilac, EventArgs.Empty));
-                    ed.telefonPodnosilac.Text = "0649998877";
+                    ed.txt5.Text = "0712";
+                    phone = Ui.Messages(() => Ui.Call(ed, "proveraMobilnog", ed.txt5, EventArgs.Empty));
+                    ed.txt5.Text = "0649998877";
                     ed.brojListe.Text = "";
                     refused = Ui.Messages(() => Ui.Call(ed, "saveBtn_Click"));
                     ed.brojListe.Text = "2";
@@ -224,10 +224,11 @@ namespace ElsaLix.Tests
                 Assert.Equal("СНЕЖАНА|ПОПОВИЋ|БАНАТСКА ТОПОЛА|ГЛАВНА|45|0230422334|ТОДОРОВИЋ МИРЈАНА|НИКОЛИЋ ЗОРАН|ЛИЧНО|2|1961-02-27|2024-03-12", shown);
                 Assert.Contains("цифрама 06", Assert.Single(phone));
                 Assert.Equal(new[] { "Морате унети редни број листе!" }, refused);
-                Assert.Equal("0649998877", f.listaView.Rows[row].Cells["ТелефонН"].Value);
+                Assert.Equal("0649998877", f.listaView.Rows[row].Cells["Телефон2"].Value);
+                Assert.True(f.listaView.Columns["Телефон2"].Visible);
             }
             Assert.Equal("0649998877 ГЛАВНА 1961-02-27 2", Ui.Scalar(
-                "SELECT CONCAT_WS(' ', ТелефонН, Адреса, ДатумРођења, РедниБројЛисте) FROM kapilarniglas2024 WHERE rb = 6"));
+                "SELECT CONCAT_WS(' ', МобилниТелефон, Адреса, ДатумРођења, РедниБројЛисте) FROM kapilarniglas2024 WHERE rb = 6"));
         }
     }
 }
