@@ -34,30 +34,33 @@ namespace ElsaLix
             // 
             // btnKapilarniLista
             // 
-            this.btnKapilarniLista.Enabled = false;
+            this.btnKapilarniLista.Enabled = true;
             this.btnKapilarniLista.Location = new System.Drawing.Point(20, 66);
             this.btnKapilarniLista.Name = "btnKapilarniLista";
             this.btnKapilarniLista.Size = new System.Drawing.Size(260, 36);
             this.btnKapilarniLista.TabIndex = 1;
             this.btnKapilarniLista.Text = "Капиларна листа 2024";
+            this.btnKapilarniLista.Click += new System.EventHandler(this.btnKapilarniLista_Click);
             // 
             // btnIzjavaBiraca
             // 
-            this.btnIzjavaBiraca.Enabled = false;
+            this.btnIzjavaBiraca.Enabled = true;
             this.btnIzjavaBiraca.Location = new System.Drawing.Point(20, 112);
             this.btnIzjavaBiraca.Name = "btnIzjavaBiraca";
             this.btnIzjavaBiraca.Size = new System.Drawing.Size(260, 36);
             this.btnIzjavaBiraca.TabIndex = 2;
             this.btnIzjavaBiraca.Text = "Изјаве бирача";
+            this.btnIzjavaBiraca.Click += new System.EventHandler(this.btnIzjavaBiraca_Click);
             // 
             // btnClanovi
             // 
-            this.btnClanovi.Enabled = false;
+            this.btnClanovi.Enabled = true;
             this.btnClanovi.Location = new System.Drawing.Point(20, 158);
             this.btnClanovi.Name = "btnClanovi";
             this.btnClanovi.Size = new System.Drawing.Size(260, 36);
             this.btnClanovi.TabIndex = 3;
             this.btnClanovi.Text = "Чланови";
+            this.btnClanovi.Click += new System.EventHandler(this.btnClanovi_Click);
             // 
             // btnSms
             // 

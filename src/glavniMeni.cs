@@ -13,9 +13,24 @@ namespace ElsaLix
             InitializeComponent();
         }
 
+        private void btnClanovi_Click(object sender, EventArgs e)
+        {
+            new clanovi().Show();
+        }
+
         private void btnKapilarniStart_Click(object sender, EventArgs e)
         {
             new kapilarniStart().Show();
+        }
+
+        private void btnIzjavaBiraca_Click(object sender, EventArgs e)
+        {
+            new izjavaBiraca().Show();
+        }
+
+        private void btnKapilarniLista_Click(object sender, EventArgs e)
+        {
+            new kapilarniLista().Show();
         }
 
         private void btnSms_Click(object sender, EventArgs e)

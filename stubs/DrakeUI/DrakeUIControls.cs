@@ -44,6 +44,14 @@ namespace DrakeUI.Framework
         public string Watermark { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
+        // DrakeUI draws its own box, so designers may give it a transparent back colour, which a
+        // plain combo box refuses; the box then keeps its own colour.
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
+        }
+
         // Each box keeps its own selection, as the real control's list does: two boxes bound to one
         // table do not move each other.
         public DrakeUIComboBox() { BindingContext = new BindingContext(); }
@@ -93,18 +101,14 @@ namespace DrakeUI.Framework
         public int SymbolNormal { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
-        public DrakeUIDatePicker()
-        {
-            Format = DateTimePickerFormat.Custom;
-            CustomFormat = "yyyy-MM-dd";
-        }
+        // Its Text is the date as yyyy-MM-dd, read and written (the designers set it that way).
+        public DrakeUIDatePicker() { Format = DateTimePickerFormat.Custom; CustomFormat = "yyyy-MM-dd"; }
 
-        // The picker's text is its date as yyyy-MM-dd, shown or not (Mono's is empty until the
-        // picker is shown); a date set as text sets the value.
+        // Mono's text is empty until the picker is shown; the date is its text all the same.
         public override string Text
         {
             get { return Value.ToString("yyyy-MM-dd"); }
-            set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; }
+            set { base.Text = value; }
         }
 
         // The picker's own change event hands on the new date.
