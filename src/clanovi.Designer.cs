@@ -73,6 +73,7 @@ namespace ElsaLix
             this.dgvClanovi.Size = new System.Drawing.Size(1176, 560);
             this.dgvClanovi.Style = DrakeUI.Framework.UIStyle.Custom;
             this.dgvClanovi.TabIndex = 2;
+            this.dgvClanovi.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvClanovi_CellDoubleClick);
             // 
             // clanovi
             // 

@@ -7,7 +7,8 @@ using MySql.Data.MySqlClient;
 namespace ElsaLix
 {
     /// <summary>
-    /// The member list: every member with his status, filtered by local board; opens newMember.
+    /// The member list: every member with his status, filtered by local board; opens newMember, and
+    /// details for a member's row.
     /// </summary>
     public partial class clanovi : Form
     {
@@ -55,6 +56,14 @@ namespace ElsaLix
         {
             newMember nm = new newMember(this);
             nm.Show(this);
+        }
+
+        //dupli klik na red otvara podatke tog clana (clanID je prva kolona)
+        private void dgvClanovi_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            details d = new details(this, dgvClanovi.Rows[e.RowIndex].Cells[0].Value.ToString());
+            d.Show(this);
         }
     }
 }
