@@ -394,8 +394,8 @@ namespace ElsaLix
         }
 
         /// <summary>
-        /// Saves the member's changed values to snsclan and the status and fee to statusclana,
-        /// then shows them in his row of the member list.
+        /// Saves the member's changed values to snsclan and his status, fee and party functions
+        /// (common) to statusclana, then shows them in his row of the member list.
         /// </summary>
         private void buttonSaveNew_Click(object sender, EventArgs e)
         {
