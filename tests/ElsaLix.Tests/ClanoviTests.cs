@@ -8,6 +8,8 @@ using DrakeUI.Framework;
 using ReaLTaiizor.Controls;
 using Xunit;
 
+using static ElsaLix.Tests.Ui;
+
 namespace ElsaLix.Tests
 {
     /// <summary>The member list, newMember and its printed application (jobs M1-M6).</summary>
@@ -25,44 +27,6 @@ namespace ElsaLix.Tests
             return (list, Application.OpenForms.OfType<newMember>().Single());
         }
 
-        static void Close(clanovi list)
-        {
-            Ui.Messages(() => { foreach (Form f in list.OwnedForms) f.Dispose(); list.Dispose(); });
-        }
-
-        // Closes the forms a call opens besides message boxes (AutoClosingMessageBox, the report
-        // window) and returns the text each one showed.
-        static List<string> Windows(Action act, Func<Form, string> read = null, params DialogResult[] answers)
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType() == typeof(Form) || f is pristupnicaPrint)
-                    {
-                        seen.Add(read != null ? read(f) : string.Join(" ", All(f).OfType<Label>().Select(l => l.Text)));
-                        f.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try { seen.AddRange(Ui.Messages(act, answers)); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return seen;
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (Control y in All(x)) yield return y;
-            }
-        }
-
-        static string T(object f, string name) => Ui.Get<Control>(f, name).Text;
 
         // Types the JMBG and moves on to the next field, as the user does.
         static List<string> Leave(newMember nm, string jmbg, params DialogResult[] answers)
@@ -111,7 +75,7 @@ namespace ElsaLix.Tests
             {
                 Assert.Empty(Leave(nm, "0905970782489"));
                 Assert.Equal(new[] { "Милош", "Ђорђевић", "Браће Татића", "8", "Кикинда", "3", "Север", "23300", "Мушки", "Кикинда" },
-                    new[] { "BoxIme", "BoxPrezime", "ComboAdresa", "BoxKBroj", "ComboMesto", "ComboBM", "ComboMO", "postanskiTxt", "ComboPol", "BoxGrad" }.Select(n => T(nm, n)));
+                    new[] { "BoxIme", "BoxPrezime", "ComboAdresa", "BoxKBroj", "ComboMesto", "ComboBM", "ComboMO", "postanskiTxt", "ComboPol", "BoxGrad" }.Select(n => Text(nm, n)));
                 DateTime born = new DateTime(1970, 5, 9);
                 Assert.Equal(born, Ui.Get<DrakeUIDatePicker>(nm, "DateRodjenje").Value.Date);
                 int age = DateTime.Today.Year - 1970 - (DateTime.Today < born.AddYears(DateTime.Today.Year - 1970) ? 1 : 0);
@@ -119,9 +83,9 @@ namespace ElsaLix.Tests
 
                 Ui.Call(nm, "buttonCancel_Click");
                 Assert.Equal(new[] { "Унети ЈМБГ је пронађен у бази.\n\n1 Драгана Васић" }, Leave(nm, "1709983787854"));
-                Assert.Equal("", T(nm, "BoxIme"));
+                Assert.Equal("", Text(nm, "BoxIme"));
                 Assert.Equal(new[] { "Унети матични број НИЈЕ исправан!" }, Leave(nm, "0905970782480"));
-                Assert.Equal("", T(nm, "BoxIme"));
+                Assert.Equal("", Text(nm, "BoxIme"));
                 Assert.Equal(new[] { "Лице са унетим ЈМБГ бројем није уписано у бирачки списак." }, Leave(nm, "0101990780006"));
                 Assert.Equal(new DateTime(1990, 1, 1), Ui.Get<DrakeUIDatePicker>(nm, "DateRodjenje").Value.Date);
 
@@ -146,7 +110,7 @@ namespace ElsaLix.Tests
                 Environment.SetEnvironmentVariable("ELSALIX_CARD_FILE", card);
                 Assert.Empty(Ui.Messages(() => Ui.Call(nm, "lkBtn_Click")));
                 Assert.Equal(new[] { "0512996783228", "Илић", "Стефан", "Кикинда", "Доситејева", "Кикинда", "Србија", "Север", "3", "23300", "Мушки", "4/A/5" },
-                    new[] { "BoxJMBG", "BoxPrezime", "BoxIme", "ComboMesto", "ComboAdresa", "BoxMestoR", "ComboDrzava", "ComboMO", "ComboBM", "postanskiTxt", "ComboPol", "BoxKBroj" }.Select(n => T(nm, n)));
+                    new[] { "BoxJMBG", "BoxPrezime", "BoxIme", "ComboMesto", "ComboAdresa", "BoxMestoR", "ComboDrzava", "ComboMO", "ComboBM", "postanskiTxt", "ComboPol", "BoxKBroj" }.Select(n => Text(nm, n)));
                 Assert.Equal(new DateTime(1996, 12, 5), Ui.Get<DrakeUIDatePicker>(nm, "DateRodjenje").Value.Date);
 
                 Environment.SetEnvironmentVariable("ELSALIX_CARD_FILE", null);
@@ -170,7 +134,7 @@ namespace ElsaLix.Tests
                 Assert.Equal(new[] { "Главна", "Школска" }, Ui.Get<DrakeUIComboBox>(nm, "ComboAdresa").Items.Cast<string>().OrderBy(s => s));
 
                 Ui.Get<DrakeUIComboBox>(nm, "ComboSlava").SelectedIndex = 5;
-                Assert.Equal("Св. Сава", T(nm, "ComboSlava"));
+                Assert.Equal("Св. Сава", Text(nm, "ComboSlava"));
                 Assert.Equal((1, 27), (Ui.Get<DrakeUIDatePicker>(nm, "DateSlava").Value.Month, Ui.Get<DrakeUIDatePicker>(nm, "DateSlava").Value.Day));
 
                 HopeSwitch zaposlen = Ui.Get<HopeSwitch>(nm, "hopeSwitch1");
@@ -192,9 +156,9 @@ namespace ElsaLix.Tests
                 Ui.Set(nm, "BoxFix", "021234");
                 Assert.Equal(new[] { "Број фиксног телефона не може да садржии мање од 8 цифара. Унесите исправан број." }, Ui.Messages(() => Ui.Call(nm, "BoxFix_Leave")));
                 Ui.Set(nm, "BoxFix", "x");
-                Assert.Equal("", T(nm, "BoxFix"));
+                Assert.Equal("", Text(nm, "BoxFix"));
                 Ui.Set(nm, "BoxIme", "Marko");
-                Assert.Equal("", T(nm, "BoxIme"));
+                Assert.Equal("", Text(nm, "BoxIme"));
             }
             finally { Close(list); }
         }
@@ -228,7 +192,7 @@ namespace ElsaLix.Tests
                 Assert.Equal("Активан", Ui.Scalar("SELECT Статус FROM statusclana WHERE clanID = @id", ("@id", id)));
                 DataRow added = list.dt.Rows[list.dt.Rows.Count - 1];
                 Assert.Equal((id, "Мирјана", "2204965788591"), (added["clanID"].ToString(), added["Име"], added["ЈМБГ"]));
-                Assert.Equal("", T(nm, "BoxJMBG"));
+                Assert.Equal("", Text(nm, "BoxJMBG"));
                 Assert.False(Ui.Get<HopeSwitch>(nm, "hopeSwitch1").Checked);
             }
             finally { Close(list); }
@@ -250,10 +214,10 @@ namespace ElsaLix.Tests
                     row = g.Rows[0].Cells.Cast<DataGridViewCell>().Select(x => x.Value.ToString()).ToArray();
                     return g.Rows.Count.ToString();
                 });
-                string slavaDate = T(nm, "DateSlava");
+                string slavaDate = Text(nm, "DateSlava");
                 Assert.Equal(new[] { "Иван", "Име родитеља", "Ристић", "1002001782661", "Број личне карте", "Банатска 6", "Кикинда", "23311 Наково",
                     "", "", "0641112223", "", "", "", "Радно место", "", "Св. великомученик Георгије (Ђурђевдан), " + slavaDate, "Наково", "1",
-                    "Кикинда, " + T(nm, "DateUclanjenje") }, row);
+                    "Кикинда, " + Text(nm, "DateUclanjenje") }, row);
             }
             finally { Close(list); }
         }

@@ -7,6 +7,8 @@ using DrakeUI.Framework;
 using ReaLTaiizor.Controls;
 using Xunit;
 
+using static ElsaLix.Tests.Ui;
+
 namespace ElsaLix.Tests
 {
     /// <summary>details: a member's record opened from the member list, saved and printed (job M7).</summary>
@@ -31,42 +33,6 @@ namespace ElsaLix.Tests
             return Application.OpenForms.OfType<details>().Single(d => d.Visible);
         }
 
-        static void Close(clanovi list)
-        {
-            Ui.Messages(() => { foreach (Form f in list.OwnedForms) f.Dispose(); list.Dispose(); });
-        }
-
-        // Runs act, closing the forms it opens besides message boxes (AutoClosingMessageBox, the
-        // report window); returns the texts of all of them, read by read where given.
-        static List<string> Windows(Action act, Func<Form, string> read = null, params DialogResult[] answers)
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType() != typeof(Form) && !(f is pristupnicaPrint)) continue;
-                    seen.Add(read != null ? read(f) : string.Join(" ", All(f).OfType<Label>().Select(l => l.Text)));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { seen.AddRange(Ui.Messages(act, answers)); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return seen;
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (Control y in All(x)) yield return y;
-            }
-        }
-
-        static string T(object f, string name) => Ui.Get<Control>(f, name).Text;
 
         static string[] On(details d) => All(d).OfType<HopeSwitch>().Where(s => s.Checked).Select(s => s.Name).OrderBy(n => n).ToArray();
 
@@ -87,7 +53,7 @@ namespace ElsaLix.Tests
                     new[] { "BoxClanID", "BoxJMBG", "BoxIme", "BoxPrezime", "ComboPol", "DateRodjenje", "ComboMesto", "ComboAdresa", "BoxKBroj",
                         "BoxFix", "BoxMob", "ComboMO", "ComboBM", "ComboSSS", "BoxFirma", "BoxPreduzetnik",
                         "ComboVozacka", "ComboPC", "ComboSlava", "DateSlava", "BoxImeClana1", "ComboVisinaPrihoda",
-                        "ComboAktivan", "DateUclanjenje", "ComboStatus", "ComboClanarina" }.Select(n => T(d, n)));
+                        "ComboAktivan", "DateUclanjenje", "ComboStatus", "ComboClanarina" }.Select(n => Text(d, n)));
                 // the place's boards and polling places are listed, as newMember lists them
                 Assert.Equal(new[] { "1", "2", "3" }, Ui.Get<ComboBox>(d, "ComboBM").Items.Cast<DataRowView>().Select(r => r["rb"].ToString()));
                 // one switch group a stored list: work, licence, languages, activity, income, heating,
@@ -123,7 +89,7 @@ namespace ElsaLix.Tests
                 Assert.Equal(("0651112233", "Неактиван", "Члан месног одбора"), (row["МобилниТелефон"], row["Статус"], row["common"]));
                 d.Dispose();
                 d = Reopen(list, 3);
-                Assert.Equal(("0651112233", "Неактиван", "Не"), (T(d, "BoxMob"), T(d, "ComboStatus"), T(d, "ComboClanarina")));
+                Assert.Equal(("0651112233", "Неактиван", "Не"), (Text(d, "BoxMob"), Text(d, "ComboStatus"), Text(d, "ComboClanarina")));
                 Assert.Equal(new[] { "hopeSwitch17", "hopeSwitch19", "hopeSwitch24", "hopeSwitch68" }, On(d));
             }
             finally { Close(list); }
@@ -181,7 +147,7 @@ namespace ElsaLix.Tests
                 // a new valid number gives the birth date
                 Ui.Set(d, "BoxJMBG", "1505980785023");
                 Assert.Empty(Ui.Messages(() => Ui.Call(d, "BoxJMBG_Leave")));
-                Assert.Equal("1980-05-15", T(d, "DateRodjenje"));
+                Assert.Equal("1980-05-15", Text(d, "DateRodjenje"));
                 Ui.Set(d, "BoxMob", "0711234567");
                 Assert.Equal(new[] { "Број мобилног телефона мора почети са цифрама 06. Унесите исправно број." }, Ui.Messages(() => Ui.Call(d, "BoxMob_Leave")));
                 Ui.Set(d, "BoxMob", "0641234567");

@@ -93,5 +93,44 @@ namespace ElsaLix.Tests
                 return cmd.ExecuteScalar();
             }
         }
+
+        public static void Close(clanovi list)
+        {
+            Ui.Messages(() => { foreach (Form f in list.OwnedForms) f.Dispose(); list.Dispose(); });
+        }
+
+        // Closes the forms a call opens besides message boxes (AutoClosingMessageBox, the report
+        // window) and returns the text each one showed.
+        public static List<string> Windows(Action act, Func<Form, string> read = null, params DialogResult[] answers)
+        {
+            List<string> seen = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType() == typeof(Form) || f is pristupnicaPrint)
+                    {
+                        seen.Add(read != null ? read(f) : string.Join(" ", All(f).OfType<Label>().Select(l => l.Text)));
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { seen.AddRange(Ui.Messages(act, answers)); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        public static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x)) yield return y;
+            }
+        }
+
+        public static string Text(object f, string name) => Ui.Get<Control>(f, name).Text;
     }
 }
