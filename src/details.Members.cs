@@ -31,7 +31,7 @@ namespace ElsaLix
         DataSet dsbmp = new DataSet();
         //podaci za pristupnicu
         DataSet prisDs = new DataSet("pristupnicaDS");
-        DataTable prisDt = new DataTable("pristupnica");
+        DataTable prisDt = pristupnica.tabela();
         List<string> rList = new List<string>(), vozackaList = new List<string>(), jeziciList = new List<string>(),
             aktivnostiList = new List<string>(), prihodiList = new List<string>(), grejanjeList = new List<string>(),
             socijalneList = new List<string>(), zdravljeList1 = new List<string>(), zdravljeList2 = new List<string>(),
@@ -44,12 +44,6 @@ namespace ElsaLix
             InitializeComponent();
             frm1 = frm;
             clanID = id;
-            foreach (string kolona in new[] { "Име", "ИмеРодитеља", "Презиме", "ЈМБГ", "БројЛичнеКарте", "Адреса", "Град", "Место",
-                "ДругаАдреса", "ФиксниТелефон", "МобилниТелефон", "МејлАдреса", "СтепенСтручнеСпреме", "СтеченоЗвање", "РадноМесто",
-                "Фирма", "КрснаСлава", "МесниОдбор", "БирачкоМесто", "МестоИДатум" })
-            {
-                prisDt.Columns.Add(kolona);
-            }
         }
 
         //metoda za premestanje forme
@@ -67,7 +61,7 @@ namespace ElsaLix
         /// </summary>
         private void details_Load(object sender, EventArgs e)
         {
-            Fillcombo();
+            newMember.puniMesta(ComboMesto, CON);
             DataRow r = clanRow();
             if (r == null) return;
             BoxClanID.Text = r["clanID"].ToString();
@@ -157,24 +151,6 @@ namespace ElsaLix
         {
             DateTime datum;
             if (DateTime.TryParse(v.ToString(), out datum)) d.Value = datum;
-        }
-
-        //mesta iz tabele bm; indeks u listi je id mesta, kao u newMember
-        private void Fillcombo()
-        {
-            if (CON.State == ConnectionState.Closed) CON.Open();
-            MySqlDataAdapter da = new MySqlDataAdapter("SELECT DISTINCT id, место FROM bm ORDER BY id", CON);
-            DataTable mesta = new DataTable();
-            da.Fill(mesta);
-            foreach (DataRow row in mesta.Rows)
-            {
-                ComboMesto.Items.Add(toTitleCase(row["место"].ToString()));
-            }
-        }
-
-        public string toTitleCase(string str)
-        {
-            return System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(str.ToLower());
         }
 
         private void BoxJMBG_TextChanged(object sender, EventArgs e)
@@ -323,7 +299,7 @@ namespace ElsaLix
             ComboMO.Items.Clear();
             for (int i = 0; i < dsbmp.Tables["mobm"].Rows.Count; i++)
             {
-                string uParu = toTitleCase(dsbmp.Tables["mobm"].Rows[i]["МесниОдбор"].ToString().ToLower());
+                string uParu = newMember.toTitleCase(dsbmp.Tables["mobm"].Rows[i]["МесниОдбор"].ToString().ToLower());
                 if (!ComboMO.Items.Contains(uParu))
                 {
                     ComboMO.Items.Add(uParu);
@@ -333,7 +309,7 @@ namespace ElsaLix
             ComboAdresa.Items.Clear();
             for (int i = 0; i < dsbmp.Tables["ulica"].Rows.Count; i++)
             {
-                string uParu = toTitleCase(dsbmp.Tables["ulica"].Rows[i]["НазивУлице"].ToString().ToLower());
+                string uParu = newMember.toTitleCase(dsbmp.Tables["ulica"].Rows[i]["НазивУлице"].ToString().ToLower());
                 ComboAdresa.Items.Add(uParu);
             }
         }

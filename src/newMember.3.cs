@@ -18,7 +18,7 @@ namespace ElsaLix
         clanovi frm1;
         //podaci za pristupnicu
         DataSet prisDs = new DataSet("pristupnicaDS");
-        DataTable prisDt = new DataTable("pristupnica");
+        DataTable prisDt = pristupnica.tabela();
         //birackamesta, mesni odbori i ulice izabranog mesta
         DataTable dt1 = new DataTable("mobm");
         DataTable dt2 = new DataTable("ulica");
@@ -53,24 +53,23 @@ namespace ElsaLix
         {
             InitializeComponent();
             frm1 = frm;
-            foreach (string kolona in new[] { "Име", "ИмеРодитеља", "Презиме", "ЈМБГ", "БројЛичнеКарте", "Адреса", "Град", "Место",
-                "ДругаАдреса", "ФиксниТелефон", "МобилниТелефон", "МејлАдреса", "СтепенСтручнеСпреме", "СтеченоЗвање", "РадноМесто",
-                "Фирма", "КрснаСлава", "МесниОдбор", "БирачкоМесто", "МестоИДатум" })
-            {
-                prisDt.Columns.Add(kolona);
-            }
         }
 
-        //mesta iz tabele bm; indeks u listi je id mesta
         private void newMember_Load(object sender, EventArgs e)
         {
-            if (CON.State == ConnectionState.Closed) CON.Open();
-            MySqlDataAdapter da = new MySqlDataAdapter("SELECT DISTINCT id, место FROM bm ORDER BY id", CON);
+            puniMesta(ComboMesto, CON);
+        }
+
+        //mesta iz tabele bm; indeks u listi je id mesta (i za details); konekcija ostaje otvorena
+        internal static void puniMesta(ComboBox combo, MySqlConnection con)
+        {
+            if (con.State == ConnectionState.Closed) con.Open();
+            MySqlDataAdapter da = new MySqlDataAdapter("SELECT DISTINCT id, место FROM bm ORDER BY id", con);
             DataTable mesta = new DataTable();
             da.Fill(mesta);
             foreach (DataRow row in mesta.Rows)
             {
-                ComboMesto.Items.Add(toTitleCase(row["место"].ToString()));
+                combo.Items.Add(toTitleCase(row["место"].ToString()));
             }
         }
 
@@ -84,7 +83,7 @@ namespace ElsaLix
             }
         }
 
-        public string toTitleCase(string str)
+        public static string toTitleCase(string str)
         {
             return System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(str.ToLower());
         }
