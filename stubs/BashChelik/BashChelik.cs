@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using BashChelik.DataModel;
-using BashChelik.Events;
 using BashChelik.Helpers;
 using PCSC;
 
@@ -22,9 +21,6 @@ namespace BashChelik
     public static class ElectronicIdReader
     {
         public const string CardFileVariable = "ELSALIX_CARD_FILE";
-
-        /// <summary>Raised after each successful ReadAll.</summary>
-        public static event CardReadEvent CardRead;
 
         public static ElectronicIdentificationData ReadAll()
         {
@@ -51,7 +47,6 @@ namespace BashChelik
                     IssuingAuthority = f.Get("IssuingAuthority"),
                 },
             };
-            CardRead?.Invoke(null, new CardReadEventArgs(SCardContext.StandInReaderName, data));
             return data;
         }
     }
@@ -96,14 +91,8 @@ namespace BashChelik.DataModel
 
 namespace BashChelik.Events
 {
-    public class CardReadEventArgs : EventArgs
-    {
-        public CardReadEventArgs(string readerName, ElectronicIdentificationData data) { ReaderName = readerName; Data = data; }
-        public string ReaderName { get; }
-        public ElectronicIdentificationData Data { get; }
-    }
-
-    public delegate void CardReadEvent(object sender, CardReadEventArgs e);
+    // The namespace the forms import; the stand-in reader raises no events.
+    public delegate void CardReadEvent(object sender, EventArgs e);
 }
 
 namespace BashChelik.Helpers

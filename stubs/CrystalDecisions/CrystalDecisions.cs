@@ -1,7 +1,7 @@
 // Stand-in for SAP Crystal Reports for .NET (CrystalDecisions, a report renderer): only what
 // stampaIzvestaja.cs, CachedstampaIzvestaja.cs and newMember.printBtn_Click use. Own code, written
 // from the callers. No .rpt layout is read: a report is its data, taken through SetDataSource, and
-// CrystalReportViewer shows the rows of its first table in a read-only grid. Report sections are
+// CrystalReportViewer shows its rows in a read-only grid. Report sections are
 // made on first use (Sections[i] is named "Section" + (i + 1)).
 using System;
 using System.Collections.Generic;
@@ -47,8 +47,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class Sections
     {
         private readonly List<Section> items = new List<Section>();
-        public int Count => items.Count;
-
         public Section this[int index]
         {
             get
@@ -69,24 +67,10 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         public ReportDefinition ReportDefinition { get; } = new ReportDefinition();
 
-        /// <summary>The table the report shows: the first table of what SetDataSource got.</summary>
+        /// <summary>The table the report shows: the one SetDataSource got.</summary>
         internal DataTable ShownTable { get; private set; }
 
-        public void SetDataSource(DataSet dataSet)
-        {
-            ShownTable = dataSet != null && dataSet.Tables.Count > 0 ? dataSet.Tables[0] : null;
-        }
-
         public void SetDataSource(DataTable dataTable) { ShownTable = dataTable; }
-
-        /// <summary>Takes a DataSet, a DataTable or a DataView.</summary>
-        public void SetDataSource(object source)
-        {
-            if (source is DataSet ds) SetDataSource(ds);
-            else if (source is DataTable dt) SetDataSource(dt);
-            else if (source is DataView dv) ShownTable = dv.ToTable();
-            else throw new ArgumentException("Unsupported report data source: " + source?.GetType().Name, nameof(source));
-        }
     }
 
     /// <summary>Base of the typed report classes; they name their embedded .rpt through these properties.</summary>
@@ -100,8 +84,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
 namespace CrystalDecisions.Windows.Forms
 {
-    public enum ToolPanelViewType { None, GroupTree, ParameterPanel }
-
     /// <summary>Shows the rows of its report's first table in a read-only grid.</summary>
     public class CrystalReportViewer : UserControl
     {
@@ -114,9 +96,6 @@ namespace CrystalDecisions.Windows.Forms
         private object reportSource;
 
         public CrystalReportViewer() { Controls.Add(grid); }
-
-        public int ActiveViewIndex { get; set; } = -1;
-        public ToolPanelViewType ToolPanelView { get; set; }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public object ReportSource

@@ -119,7 +119,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public object this[object RowIndex, object ColumnIndex]
         {
-            get { sheet.cells.TryGetValue(Key(RowIndex, ColumnIndex), out object v); return v; }
             set
             {
                 var key = Key(RowIndex, ColumnIndex);

@@ -21,8 +21,6 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdReplace { wdReplaceNone = 0, wdReplaceOne = 1, wdReplaceAll = 2 }
 
-    public enum WdCollapseDirection { wdCollapseEnd = 0, wdCollapseStart = 1 }
-
     /// <summary>Word's application object; its Application property (from _Application) is itself.</summary>
     public class Application : _Application
     {
@@ -161,11 +159,10 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        /// <summary>Makes the selection an insertion point, at its start unless wdCollapseEnd is given (as in Word).</summary>
-        public void Collapse(object Direction = null)
+        /// <summary>Makes the selection an insertion point at its start (as in Word).</summary>
+        public void Collapse()
         {
-            if (Document.Given(Direction) && Convert.ToInt32(Direction) == (int)WdCollapseDirection.wdCollapseEnd) Start = End;
-            else End = Start;
+            End = Start;
         }
     }
 
@@ -202,11 +199,11 @@ namespace Microsoft.Office.Interop.Word
             if (mode == WdReplace.wdReplaceAll)
             {
                 bool found = false;
-                for (int at = doc.Text.IndexOf(Text, 0, how); at >= 0; at = doc.Text.IndexOf(Text, at + with.Length, how))
+                for (int at = doc.Text.IndexOf(Text, 0, how); at >= 0; )
                 {
                     string put = how == StringComparison.Ordinal ? with : CaseAs(doc.Text.Substring(at, Text.Length), with);
                     doc.Text = doc.Text.Substring(0, at) + put + doc.Text.Substring(at + Text.Length);
-                    at += put.Length - with.Length;
+                    at = doc.Text.IndexOf(Text, at + put.Length, how);
                     found = true;
                 }
                 sel.Start = Math.Min(sel.Start, doc.Text.Length);

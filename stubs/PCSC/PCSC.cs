@@ -7,12 +7,11 @@ namespace PCSC
 {
     public enum SCardScope { User = 0, Terminal = 1, System = 2 }
 
-    public enum SCardError { Success = 0, InvalidHandle = 6, NoSmartcard = 12, NoReadersAvailable = 46 }
+    public enum SCardError { InvalidHandle = 6, NoSmartcard = 12 }
 
     public class PCSCException : Exception
     {
-        public PCSCException(SCardError error) : base(Utils.SCardHelper.StringifyError(error)) { SCardError = error; }
-        public SCardError SCardError { get; }
+        public PCSCException(SCardError error) : base(Utils.SCardHelper.StringifyError(error)) { }
     }
 
     public class SCardContext : IDisposable
@@ -20,7 +19,6 @@ namespace PCSC
         /// <summary>The one reader this stand-in service lists.</summary>
         public const string StandInReaderName = "ElsaLix card reader (stand-in)";
 
-        public bool IsValid() => established;
         private bool established;
 
         public void Establish(SCardScope scope) { established = true; }
@@ -31,8 +29,7 @@ namespace PCSC
             return new[] { StandInReaderName };
         }
 
-        public void Release() { established = false; }
-        public void Dispose() { Release(); }
+        public void Dispose() { established = false; }
     }
 }
 
@@ -44,10 +41,8 @@ namespace PCSC.Utils
         {
             switch (error)
             {
-                case SCardError.Success: return "No error was encountered.";
                 case SCardError.InvalidHandle: return "The supplied handle was invalid (no context established).";
                 case SCardError.NoSmartcard: return "The operation requires a smart card, but no smart card is currently in the device.";
-                case SCardError.NoReadersAvailable: return "Cannot find a smart card reader.";
                 default: return "Smart card error " + (int)error + ".";
             }
         }
