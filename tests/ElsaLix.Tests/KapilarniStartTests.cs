@@ -30,27 +30,6 @@ namespace ElsaLix.Tests
             Ui.Call(k, "birackiView_CellContentDoubleClick", Roll(k), new DataGridViewCellEventArgs(1, row.Index));
         }
 
-        /// <summary>Runs the action, closing the self-closing messages (plain forms) it shows, and returns their texts.</summary>
-        static List<string> AutoMessages(Action act)
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == typeof(Form)).ToList())
-                {
-                    seen.Add(Labels(f));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return seen;
-        }
-
-        static string Labels(Control c) => string.Concat(c.Controls.Cast<Control>().Select(x => x is Label ? x.Text : Labels(x)));
-
         static int Count(string table, string jmbg) => Convert.ToInt32(Ui.Scalar("SELECT COUNT(*) FROM " + table + " WHERE ЈМБГ = @j", ("@j", jmbg)));
 
         [Fact]
@@ -116,7 +95,7 @@ namespace ElsaLix.Tests
                 Combo(k, "comboPodnosilac").SelectedIndex = Combo(k, "comboPodnosilac").FindStringExact("ИЛИЋ МИЛАН");
                 Ui.Set(k, "comboDonosilac", "петровић ана");
                 Ui.Set(k, "cmbPotvrdio", "+");
-                Assert.Equal(new[] { "Успешно сачувано." }, AutoMessages(() => Ui.Call(k, "button1_Click")));
+                Assert.Equal(new[] { "Успешно сачувано." }, Ui.Windows(() => Ui.Call(k, "button1_Click")));
                 Assert.False(Ui.Get<GroupBox>(k, "groupBox2").Enabled);
                 Assert.Equal("", Text(k, "txt5"));
                 Assert.Equal(1, Count("kapilarniglas2022", jmbg));
@@ -126,7 +105,7 @@ namespace ElsaLix.Tests
 
                 Pick(k, jmbg);
                 Assert.Equal("kapilarniglas2022dup", k.tbl);
-                AutoMessages(() => Ui.Call(k, "button1_Click"));
+                Ui.Windows(() => Ui.Call(k, "button1_Click"));
                 Assert.Equal(1, Count("kapilarniglas2022", jmbg));
                 Assert.Equal(1, Count("kapilarniglas2022dup", jmbg));
             }
@@ -146,7 +125,7 @@ namespace ElsaLix.Tests
                 Ui.Set(k, "cmbMesto", "мокрин");
                 Ui.Set(k, "cmbAdresa", "главна");
                 int dup = Convert.ToInt32(Ui.Scalar("SELECT COUNT(*) FROM kapilarniglas2022dup"));
-                AutoMessages(() => Ui.Call(k, "button1_Click"));
+                Ui.Windows(() => Ui.Call(k, "button1_Click"));
                 Assert.Equal("|0|МОКРИН|ГЛАВНА", Ui.Scalar("SELECT CONCAT_WS('|', ЈМБГ, БирачкоМесто, Место, Адреса) FROM kapilarniglas2022 WHERE Презиме = 'РУЧКОВИЋ' AND Име = 'ПЕТАР'"));
                 Assert.Equal(dup, Convert.ToInt32(Ui.Scalar("SELECT COUNT(*) FROM kapilarniglas2022dup")));
             }
