@@ -8,7 +8,7 @@ dotnet build src/ElsaLix.csproj -v q -nologo
 export MONO_IOMAP=all
 cd src/bin/Debug/net48
 if [ -z "${DISPLAY:-}" ]; then
-  exec xvfb-run -a -s "-screen 0 1280x1024x24" mono ElsaLix.exe
+  exec xvfb-run -a -s "-screen 0 1600x1200x24" mono ElsaLix.exe
 else
   exec mono ElsaLix.exe
 fi

@@ -6,7 +6,7 @@ bash scripts/setup.sh
 bash scripts/db.sh
 export MONO_IOMAP=all
 if [ -z "${DISPLAY:-}" ]; then
-  xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/ElsaLix.Tests
+  xvfb-run -a -s "-screen 0 1600x1200x24" dotnet test tests/ElsaLix.Tests
 else
   dotnet test tests/ElsaLix.Tests
 fi

@@ -501,6 +501,7 @@ namespace ElsaLix
             this.buttonCancel.Image = global::ElsaLix.Properties.Resources.play;
             this.buttonCancel.Name = "buttonCancel";
             this.buttonCancel.UseVisualStyleBackColor = true;
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             this.buttonSaveNew.FlatAppearance.BorderSize = 0;
             this.buttonSaveNew.FlatAppearance.MouseDownBackColor = System.Drawing.Color.WhiteSmoke;
             this.buttonSaveNew.FlatAppearance.MouseOverBackColor = System.Drawing.Color.WhiteSmoke;

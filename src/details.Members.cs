@@ -51,8 +51,8 @@ namespace ElsaLix
         {
             if (e.Button == MouseButtons.Left)
             {
-                ReleaseCapture();
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                // Mono has no user32: there the press leaves the form where it is.
+                try { ReleaseCapture(); SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0); } catch (EntryPointNotFoundException) { }
             }
         }
 
@@ -502,6 +502,12 @@ namespace ElsaLix
             {
                 if (CON.State == ConnectionState.Open) CON.Close();
             }
+        }
+
+        // Откажи: the record closes unsaved
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         //pristupnica clana, kao u newMember

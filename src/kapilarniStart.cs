@@ -48,8 +48,8 @@ namespace ElsaLix
         {
             if (e.Button == MouseButtons.Left)
             {
-                ReleaseCapture();
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                // Mono has no user32: there the press leaves the form where it is.
+                try { ReleaseCapture(); SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0); } catch (EntryPointNotFoundException) { }
             }
         }
         MySqlDataAdapter da;
@@ -744,8 +744,11 @@ namespace ElsaLix
                     continue;
                 }
 
-                // Check for matching process name
-                if (proc.ProcessName.Contains("EXCEL"))
+                // Check for matching process name (Mono reads it only when asked, and throws for a
+                // process that has ended since)
+                string name;
+                try { name = proc.ProcessName; } catch (InvalidOperationException) { continue; }
+                if (name.Contains("EXCEL"))
                 {
                     // Add to process list
                     processidlist.Add(proc.Id);

@@ -16,8 +16,7 @@ namespace ElsaLix
     {      
         public void polDatumClana()
         {
-            // Throws ArgumentOutOfRangeException if the year, month or day taken from the JMBG is
-            // not a valid calendar date, such as a month of 13.
+            // Reached from BoxJMBG_Leave only for digits that give a calendar date.
             DateTime myDateTime = new DateTime(pomGodina, pomMjesec, pomDan);
             DateRodjenje.Value = new DateTime(pomGodina, pomMjesec, pomDan);
             godineClana = GetAge(myDateTime);
@@ -103,6 +102,7 @@ namespace ElsaLix
                     // DateTime.Parse uses the current culture, so the card's date string must
                     // match the system's date format or an exception is caught below.
                     DateRodjenje.Value = DateTime.Parse(electronicIdData.FixedPersonalData.DateOfBirth);
+                    godineClana = GetAge(DateRodjenje.Value);
                     ComboMesto.Text = toTitleCase(mesto.ToLower());
                     ComboAdresa.Text = toTitleCase(ulica.ToLower());
                     BoxMestoR.Text = toTitleCase(mestoRodjenja.ToLower());
@@ -113,6 +113,7 @@ namespace ElsaLix
                 string queryString = "SELECT бирачкоместо, месниодбор, поштанскиброј FROM birackispisak2023 WHERE јмбг = @jmbg";
                 MySqlCommand msqlCommand = new MySqlCommand(queryString, CON);
                 msqlCommand.Parameters.AddWithValue("@jmbg", BoxJMBG.Text);
+                if (CON.State == ConnectionState.Closed) CON.Open();
                 MySqlDataReader msqlDataReader = msqlCommand.ExecuteReader();
                 if (msqlDataReader.HasRows)
                 {
@@ -456,6 +457,8 @@ namespace ElsaLix
                 pomGodina = glj.pomGodina;
                 pomMjesec = glj.pomMjesec;
                 pomDan = glj.pomDan;
+                // digits that give no date were already reported by makeDate
+                if (pomMjesec < 1 || pomMjesec > 12 || pomDan < 1 || pomDan > DateTime.DaysInMonth(pomGodina, pomMjesec)) return;
                 // If jmbgClan returns true, the lookup is skipped; checkJmbg is given podaciClana
                 // as a callback.
                 if (glj.jmbgClan(BoxJMBG, CON)) return;

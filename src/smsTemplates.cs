@@ -219,6 +219,8 @@ namespace ElsaLix
             };
             this.dataGridView1.DefaultCellStyle = style2;
             this.dataGridView1.EditMode = DataGridViewEditMode.EditProgrammatically;
+            // Mono opens an edit box on a click in a selected row even so, and the double-click is lost to it.
+            this.dataGridView1.ReadOnly = true;
             this.dataGridView1.EnableHeadersVisualStyles = false;
             this.dataGridView1.Location = new Point(14, 0x27);
             this.dataGridView1.Margin = new Padding(5);

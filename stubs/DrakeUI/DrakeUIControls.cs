@@ -66,8 +66,12 @@ namespace DrakeUI.Framework
             set { if (clearing && value != -1) clearing = false; else base.SelectedIndex = value; }
         }
 
+        // the selection last reported through SelectedIndexChanged
+        private int reported = -1;
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            reported = base.SelectedIndex;
             clearing = base.SelectedIndex == -1 && DataManager != null && DataManager.Position > 0;
             try { base.OnSelectedIndexChanged(e); }
             finally { clearing = false; }
@@ -79,11 +83,21 @@ namespace DrakeUI.Framework
             set { base.DropDownStyle = value == UIDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
 
-        // Rebound to a list with nothing selected, the box shows no text, as on Windows (Mono kept the old item's).
+        // Rebound to a list with nothing selected, the box shows no text, as on Windows (Mono kept the old item's),
+        // and a selection that went with the old list is reported as changed, as the real control does.
         protected override void OnDataSourceChanged(EventArgs e)
         {
             base.OnDataSourceChanged(e);
             if (SelectedIndex == -1) Text = "";
+            if (SelectedIndex != reported) OnSelectedIndexChanged(EventArgs.Empty);
+        }
+
+        // Return in the open list keeps the item picked; Mono's text box would drop the selection on
+        // the key's character and leave the item's text.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r') e.Handled = true;
+            base.OnKeyPress(e);
         }
     }
 

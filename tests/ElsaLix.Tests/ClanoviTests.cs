@@ -86,6 +86,9 @@ namespace ElsaLix.Tests
                 Assert.Equal("", Text(nm, "BoxIme"));
                 Assert.Equal(new[] { "Унети матични број НИЈЕ исправан!" }, Leave(nm, "0905970782480"));
                 Assert.Equal("", Text(nm, "BoxIme"));
+                // month 13 with a right check digit: refused with its message, nothing more runs
+                Assert.Equal(new[] { "Неисправно! Погрешно унешен месец рођења." }, Leave(nm, "0113990780004"));
+                Assert.Equal("", Text(nm, "BoxIme"));
                 Assert.Equal(new[] { "Лице са унетим ЈМБГ бројем није уписано у бирачки списак." }, Leave(nm, "0101990780006"));
                 Assert.Equal(new DateTime(1990, 1, 1), Ui.Get<DrakeUIDatePicker>(nm, "DateRodjenje").Value.Date);
 
@@ -107,11 +110,15 @@ namespace ElsaLix.Tests
             var (list, nm) = Open();
             try
             {
+                // printed and cancelled first: the print closed the form's connection
+                Windows(() => Ui.Call(nm, "printBtn_Click"));
+                Ui.Call(nm, "buttonCancel_Click");
                 Environment.SetEnvironmentVariable("ELSALIX_CARD_FILE", card);
                 Assert.Empty(Ui.Messages(() => Ui.Call(nm, "lkBtn_Click")));
                 Assert.Equal(new[] { "0512996783228", "Илић", "Стефан", "Кикинда", "Доситејева", "Кикинда", "Србија", "Север", "3", "23300", "Мушки", "4/A/5" },
                     new[] { "BoxJMBG", "BoxPrezime", "BoxIme", "ComboMesto", "ComboAdresa", "BoxMestoR", "ComboDrzava", "ComboMO", "ComboBM", "postanskiTxt", "ComboPol", "BoxKBroj" }.Select(n => Text(nm, n)));
                 Assert.Equal(new DateTime(1996, 12, 5), Ui.Get<DrakeUIDatePicker>(nm, "DateRodjenje").Value.Date);
+                Assert.Equal(newMember.GetAge(new DateTime(1996, 12, 5)), nm.godineClana);
 
                 Environment.SetEnvironmentVariable("ELSALIX_CARD_FILE", null);
                 Assert.StartsWith("Грешка: ", Ui.Messages(() => Ui.Call(nm, "lkBtn_Click")).Single());

@@ -96,6 +96,20 @@ namespace ElsaLix.Tests
         }
 
         [Fact]
+        public void M7_CancelClosesTheRecordUnsaved()
+        {
+            var (list, d) = Open(4);
+            try
+            {
+                Ui.Set(d, "BoxMob", "0650000001");
+                Assert.Empty(Windows(() => Ui.Get<Button>(d, "buttonCancel").PerformClick()));
+                Assert.True(d.IsDisposed);
+                Assert.Equal(("0634455663", "0634455663"), (Db("МобилниТелефон", 4), list.dt.Select("clanID = 4")[0]["МобилниТелефон"]));
+            }
+            finally { Close(list); }
+        }
+
+        [Fact]
         public void M7_SaveNeedsNameSurnameAndJmbgAndAsksFirst()
         {
             var (list, d) = Open(4);

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -59,6 +61,28 @@ namespace ElsaLix.Tests
                 Assert.Equal(2, Roll(k).RowCount);
                 Ui.Call(k, "dungeonLabel11_Click");
                 Assert.Equal(5, Roll(k).RowCount);
+                Ui.Call(k, "dungeonLabel14_Click");
+                Assert.Equal(20, Roll(k).RowCount);
+            }
+        }
+
+        [Fact]
+        public void ThePlaceLabelBringsBackEveryRowThoughAStreetWasPickedOrThePlaceTakenByKeyboard()
+        {
+            using (kapilarniStart k = Open())
+            {
+                ComboBox mesto = Combo(k, "ComboMesto"), adresa = Combo(k, "ComboAdresa");
+                mesto.SelectedIndex = mesto.FindStringExact("НАКОВО");
+                adresa.SelectedIndex = adresa.FindStringExact("НОВОСАДСКА");
+                Assert.Equal(3, Roll(k).RowCount);
+                Ui.Call(k, "dungeonLabel14_Click");
+                Assert.Equal(("", ""), (mesto.Text, adresa.Text));
+                Assert.Equal(20, Roll(k).RowCount);
+
+                // the list opened on its arrow, the third place taken with Down and Return
+                Ui.Xdo(mesto, new Point(mesto.Width - 8, mesto.Height / 2), "click 1");
+                Ui.Xdo(mesto, new Point(mesto.Width - 8, mesto.Height / 2), "key Down Down Down Return");
+                Assert.Equal(("НАКОВО", "БАНАТСКА", 2), (mesto.Text, adresa.Text, Roll(k).RowCount));
                 Ui.Call(k, "dungeonLabel14_Click");
                 Assert.Equal(20, Roll(k).RowCount);
             }
@@ -186,6 +210,26 @@ namespace ElsaLix.Tests
                 Assert.Equal(new[] { "1,1: " + DateTime.Now.ToShortDateString(), "2,3: 8", "2,4: 5", "2,6: 4", "3,9: 2", "5,9: " + clanovi, "10,3: 5", "10,4: 2", "10,6: 1", "11,9: 2" },
                     File.ReadAllLines(path));
                 File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ReportIsMadeWhileOtherProgramsStartAndEnd()
+        {
+            using (kapilarniStart k = Open())
+            {
+                bool run = true;
+                System.Threading.Thread others = new System.Threading.Thread(() =>
+                {
+                    while (run) using (Process p = Process.Start(new ProcessStartInfo("true") { UseShellExecute = false })) p.WaitForExit();
+                });
+                others.Start();
+                try
+                {
+                    for (int i = 0; i < 10; i++)
+                        Assert.Equal(new[] { "Извештај креиран." }, Ui.Messages(() => Ui.Call(k, "btnIzvestaj_Click")));
+                }
+                finally { run = false; others.Join(); }
             }
         }
 

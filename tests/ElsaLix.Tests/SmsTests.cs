@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -93,6 +94,27 @@ namespace ElsaLix.Tests
                     Assert.Equal(text, sender.drakeUIRichTextBox1.Text);
                     Assert.Empty(Application.OpenForms.OfType<smsTemplates>());
                 }
+            }
+        }
+
+        [Fact]
+        public void ClickThenDoubleClickOnATemplateCopiesIt()
+        {
+            string text = "Састанак у среду " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int rb = Template(text);
+            using (smsSender sender = new smsSender())
+            {
+                sender.Show();
+                Dialog<smsTemplates>(() => Ui.Call(sender, "sabloniBtn_Click"), t =>
+                {
+                    int i = Pick(t, rb);
+                    t.dataGridView1.FirstDisplayedScrollingRowIndex = i;
+                    Rectangle cell = t.dataGridView1.GetCellDisplayRectangle(1, i, false);
+                    Point at = new Point(cell.X + 20, cell.Y + cell.Height / 2);
+                    Ui.Xdo(t.dataGridView1, at, "click 1");
+                    Ui.Xdo(t.dataGridView1, at, "click --repeat 2 --delay 80 1");
+                });
+                Assert.Equal(text, sender.drakeUIRichTextBox1.Text);
             }
         }
 

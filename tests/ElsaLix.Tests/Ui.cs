@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -132,5 +134,17 @@ namespace ElsaLix.Tests
         }
 
         public static string Text(object f, string name) => Ui.Get<Control>(f, name).Text;
+
+        /// <summary>
+        /// Moves the real mouse to the point of the control and runs the xdotool command there (a
+        /// click, keys), then lets the forms handle what X delivered.
+        /// </summary>
+        public static void Xdo(Control c, Point p, string command)
+        {
+            Point s = c.PointToScreen(p);
+            using (Process x = Process.Start(new ProcessStartInfo("xdotool", "mousemove " + s.X + " " + s.Y + " " + command) { UseShellExecute = false }))
+                x.WaitForExit();
+            for (int i = 0; i < 40; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
     }
 }
