@@ -181,7 +181,7 @@ namespace ElsaLix
             pomMjesec = glj.pomMjesec;
             pomDan = glj.pomDan;
             // digits that give no date were already reported by makeDate
-            if (pomMjesec < 1 || pomMjesec > 12 || pomDan < 1 || pomDan > DateTime.DaysInMonth(pomGodina, pomMjesec)) return;
+            if (glj.datumOdbijen) return;
             if (BoxJMBG.Text != jmbgClana && glj.jmbgClan(BoxJMBG, CON)) return;
             glj.checkJmbg(BoxJMBG, CON, polDatumClana);
         }

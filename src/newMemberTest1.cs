@@ -458,7 +458,7 @@ namespace ElsaLix
                 pomMjesec = glj.pomMjesec;
                 pomDan = glj.pomDan;
                 // digits that give no date were already reported by makeDate
-                if (pomMjesec < 1 || pomMjesec > 12 || pomDan < 1 || pomDan > DateTime.DaysInMonth(pomGodina, pomMjesec)) return;
+                if (glj.datumOdbijen) return;
                 // If jmbgClan returns true, the lookup is skipped; checkJmbg is given podaciClana
                 // as a callback.
                 if (glj.jmbgClan(BoxJMBG, CON)) return;

@@ -108,6 +108,12 @@ namespace ElsaLix
         }
 
         /// <summary>
+        /// True when the digits makeDate last read give no calendar date (it has then shown its
+        /// message), the case to block. A fresh instance counts as refused.
+        /// </summary>
+        public bool datumOdbijen => pomMjesec < 1 || pomMjesec > 12 || pomDan < 1 || pomDan > DateTime.DaysInMonth(pomGodina, pomMjesec);
+
+        /// <summary>
         /// Returns true when the ID already belongs to a member, which is the case to block. The
         /// connection is opened if closed and left open for the caller.
         /// </summary>

@@ -80,8 +80,9 @@ namespace ElsaLix.Tests
                 Assert.Equal(20, Roll(k).RowCount);
 
                 // the list opened on its arrow, the third place taken with Down and Return
-                Ui.Xdo(mesto, new Point(mesto.Width - 8, mesto.Height / 2), "click 1");
-                Ui.Xdo(mesto, new Point(mesto.Width - 8, mesto.Height / 2), "key Down Down Down Return");
+                Point arrow = new Point(mesto.Width - 8, mesto.Height / 2);
+                Ui.Xdo(mesto, arrow, "click 1");
+                Ui.Xdo(mesto, arrow, "key Down Down Down Return");
                 Assert.Equal(("НАКОВО", "БАНАТСКА", 2), (mesto.Text, adresa.Text, Roll(k).RowCount));
                 Ui.Call(k, "dungeonLabel14_Click");
                 Assert.Equal(20, Roll(k).RowCount);
