@@ -8,7 +8,9 @@ dotnet build src/ElsaLix.csproj -v q -nologo
 export MONO_IOMAP=all
 cd src/bin/Debug/net48
 if [ -z "${DISPLAY:-}" ]; then
-  exec xvfb-run -a -s "-screen 0 1600x1200x24" mono ElsaLix.exe
+  # Its own screen gets openbox, a click-to-focus window manager as on Windows: bordered windows
+  # get a title bar with a close button, and the keys go to the window that was clicked.
+  exec xvfb-run -a -s "-screen 0 1600x1200x24" sh -c 'openbox & exec mono ElsaLix.exe'
 else
   exec mono ElsaLix.exe
 fi

@@ -999,6 +999,7 @@ namespace ElsaLix
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.birackiView.DefaultCellStyle = dataGridViewCellStyle1;
             this.birackiView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.birackiView.ReadOnly = true;
             this.birackiView.Location = new System.Drawing.Point(12, 90);
             this.birackiView.Name = "birackiView";
             this.birackiView.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;

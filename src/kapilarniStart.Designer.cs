@@ -96,6 +96,7 @@ namespace ElsaLix
             birackiView.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
             birackiView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             birackiView.EditMode = DataGridViewEditMode.EditProgrammatically;
+            birackiView.ReadOnly = true;
             birackiView.Location = new Point(11, 92);
             birackiView.Name = "birackiView";
             birackiView.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;

@@ -1,6 +1,9 @@
 // Stand-in for Microsoft Office Word's interop library (a host program): only what izjavaBiraca.cs
 // uses. Own code, written from the callers. A document is a plain UTF-8 text file:
-// - Documents.Open reads it (the path as given, else with backslashes read as separators).
+// - Documents.Open reads it (the path as given, else with backslashes read as separators). Under
+//   MONO_IOMAP every managed open reads a backslash as a separator, while Directory.GetFiles gives
+//   a folder's files under its literal name (izjavaBiraca's "i:\testprint\" beside the program):
+//   such a name is read through the C library.
 // - Selection.Find.Execute: wdReplaceAll replaces every match in the document, wdReplaceOne the
 //   next match; with no Replace it selects the next match. As in Word, matching ignores case
 //   unless MatchCase is true, and a match in capitals (or with a capital first letter) gets the
@@ -14,6 +17,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 
@@ -61,11 +65,27 @@ namespace Microsoft.Office.Interop.Word
             string given = Convert.ToString(FileName);
             string path = File.Exists(given) ? given : Document.Local(given);
             if (!File.Exists(path)) throw new FileNotFoundException("Word could not find the file.", given);
-            var doc = new Document(this, path, File.ReadAllText(path));
+            var doc = new Document(this, path, ReadText(path));
             Items.Add(doc);
             Active = doc;
             return doc;
         }
+
+        private static string ReadText(string path)
+        {
+            int fd = Path.DirectorySeparatorChar == '/' && path.Contains("\\") ? open(path, 0) : -1;
+            if (fd < 0) return File.ReadAllText(path);
+            var bytes = new MemoryStream();
+            var buffer = new byte[4096];
+            try { for (long n; (n = (long)read(fd, buffer, (IntPtr)buffer.Length)) > 0; ) bytes.Write(buffer, 0, (int)n); }
+            finally { close(fd); }
+            bytes.Position = 0;
+            using (var text = new StreamReader(bytes)) return text.ReadToEnd();
+        }
+
+        [DllImport("libc")] private static extern int open(string path, int flags);
+        [DllImport("libc")] private static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] private static extern int close(int fd);
 
         internal void Remove(Document doc)
         {

@@ -69,7 +69,7 @@ namespace ElsaLix.Tests
         }
 
         [DllImport("libc")]
-        static extern int symlink(string target, string link);
+        static extern int rename(string from, string to);
 
         [Fact]
         public void I1_ValidJmbgFillsTheFormFromTheRegister()
@@ -251,12 +251,15 @@ namespace ElsaLix.Tests
                 Ui.Call(f, "renameBtn_Click");
                 Assert.Equal(new[] { "one.doc", "two.doc" }, Directory.GetFiles("i:/wordtest").Select(Path.GetFileName).OrderBy(n => n));
 
-                // Directory.GetFiles takes i:\testprint\ literally; the file is read through i:/testprint
-                Directory.CreateDirectory("i:/testprint");
-                foreach (string old in Directory.GetFiles("i:/testprint")) File.Delete(old);
-                File.WriteAllText("i:/testprint/a.doc", "A");
-                File.WriteAllText("i:/testprint/b.doc", "B");
-                symlink(Path.GetFullPath("i:/testprint"), @"i:\testprint\");
+                // The README's folder: under Mono one folder literally named i:\testprint\ (managed writes
+                // would read its backslashes as separators, so the files are moved in by the C library)
+                Directory.CreateDirectory(@"i:\testprint\");
+                foreach (string name in new[] { "a", "b" })
+                {
+                    string made = "testprint-" + name + ".tmp";
+                    File.WriteAllText(made, name.ToUpperInvariant());
+                    Assert.Equal(0, rename(made, @"i:\testprint\/" + name + ".doc"));
+                }
                 string printer = NewDir();
                 With("ELSALIX_PRINTER_DIR", printer, () => Ui.Call(f, "pictureBox5_Click"));
                 Assert.Equal(new[] { "A", "A", "B", "B" }, Directory.GetFiles(printer).Select(File.ReadAllText).OrderBy(t => t));

@@ -20,12 +20,13 @@ namespace ElsaLix.Tests
             return new kapilarniLista();
         }
 
-        // Finds the voter by JMBG and double-clicks his register row.
+        // Finds the voter by JMBG, then clicks and double-clicks his register row.
         static void Pick(kapilarniLista f, string jmbg)
         {
             Ui.Set(f, "jmbgTxt", jmbg);
             Assert.Single(f.birackiView.Rows.Cast<DataGridViewRow>());
-            Ui.Call(f, "birackiView_CellDoubleClick", f.birackiView, new DataGridViewCellEventArgs(0, 0));
+            f.Show();
+            Ui.ClickThenDoubleClick(f.birackiView, 0);
         }
 
         static List<string> Save(kapilarniLista f) => Ui.Messages(() => Ui.Call(f, "button2_Click"));

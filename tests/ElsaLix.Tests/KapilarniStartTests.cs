@@ -25,11 +25,11 @@ namespace ElsaLix.Tests
 
         static string Text(kapilarniStart k, string name) => Ui.Get<Control>(k, name).Text;
 
-        /// <summary>Double-clicks the roll row of the given JMBG, as the user does.</summary>
+        /// <summary>Clicks, then double-clicks the roll row of the given JMBG, as the user does.</summary>
         static void Pick(kapilarniStart k, string jmbg)
         {
             DataGridViewRow row = Roll(k).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["јмбг"].Value.ToString() == jmbg);
-            Ui.Call(k, "birackiView_CellContentDoubleClick", Roll(k), new DataGridViewCellEventArgs(1, row.Index));
+            Ui.ClickThenDoubleClick(Roll(k), row.Index);
         }
 
         static int Count(string table, string jmbg) => Convert.ToInt32(Ui.Scalar("SELECT COUNT(*) FROM " + table + " WHERE ЈМБГ = @j", ("@j", jmbg)));

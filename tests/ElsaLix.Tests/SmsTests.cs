@@ -107,12 +107,7 @@ namespace ElsaLix.Tests
                 sender.Show();
                 Dialog<smsTemplates>(() => Ui.Call(sender, "sabloniBtn_Click"), t =>
                 {
-                    int i = Pick(t, rb);
-                    t.dataGridView1.FirstDisplayedScrollingRowIndex = i;
-                    Rectangle cell = t.dataGridView1.GetCellDisplayRectangle(1, i, false);
-                    Point at = new Point(cell.X + 20, cell.Y + cell.Height / 2);
-                    Ui.Xdo(t.dataGridView1, at, "click 1");
-                    Ui.Xdo(t.dataGridView1, at, "click --repeat 2 --delay 80 1");
+                    Ui.ClickThenDoubleClick(t.dataGridView1, Pick(t, rb));
                 });
                 Assert.Equal(text, sender.drakeUIRichTextBox1.Text);
             }

@@ -144,7 +144,25 @@ namespace ElsaLix.Tests
             Point s = c.PointToScreen(p);
             using (Process x = Process.Start(new ProcessStartInfo("xdotool", "mousemove " + s.X + " " + s.Y + " " + command) { UseShellExecute = false }))
                 x.WaitForExit();
+            Pump();
+        }
+
+        static void Pump()
+        {
             for (int i = 0; i < 40; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        /// <summary>Clicks a grid row with the real mouse, then double-clicks it while it is selected.</summary>
+        public static void ClickThenDoubleClick(DataGridView grid, int row)
+        {
+            Pump(); // a newly shown grid scrolls only once it is laid out on the screen
+            int column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Pump();
+            Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            Point at = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Xdo(grid, at, "click 1");
+            Xdo(grid, at, "click --repeat 2 --delay 80 1");
         }
     }
 }
