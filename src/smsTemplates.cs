@@ -58,14 +58,20 @@ namespace ElsaLix
             }
             // Other handlers read Cells[0] as the template id (rb) and Cells[1] as its text, so
             // the column order of this SELECT must stay as it is.
-            this.da = new MySqlDataAdapter("SELECT rb AS рб, smsText AS Порука FROM smsTemplates", this.CON);
-            this.dt = new DataTable();
-            this.da.Fill(this.dt);
-            this.dv = new DataView(this.dt);
-            this.setDataSource(this.dv);
-            if (this.CON.State == ConnectionState.Open)
+            try
             {
-                this.CON.Close();
+                this.da = new MySqlDataAdapter("SELECT rb AS рб, smsText AS Порука FROM smsTemplates", this.CON);
+                this.dt = new DataTable();
+                this.da.Fill(this.dt);
+                this.dv = new DataView(this.dt);
+                this.setDataSource(this.dv);
+            }
+            finally
+            {
+                if (this.CON.State == ConnectionState.Open)
+                {
+                    this.CON.Close();
+                }
             }
         }
 
@@ -89,7 +95,10 @@ namespace ElsaLix
 
         private void smsTemplates_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(new Pen(Color.SteelBlue, 2f), this.DisplayRectangle);
+            using (Pen pen = new Pen(Color.SteelBlue, 2f))
+            {
+                e.Graphics.DrawRectangle(pen, this.DisplayRectangle);
+            }
         }
 
         private void smsTemplates_Load(object sender, EventArgs e)
@@ -102,8 +111,10 @@ namespace ElsaLix
 
         private void button3_Click(object sender, EventArgs e)
         {
-            smsAddTemplate template = new smsAddTemplate(this);
-            template.ShowDialog();
+            using (smsAddTemplate template = new smsAddTemplate(this))
+            {
+                template.ShowDialog();
+            }
         }
 
         private void clsBtn_Click(object sender, EventArgs e)
@@ -113,16 +124,26 @@ namespace ElsaLix
 
         /// <summary>
         /// This handler is wired to both CellContentDoubleClick and CellDoubleClick, so a
-        /// double-click anywhere in a cell picks the template.
+        /// double-click anywhere in a cell picks the template. A double-click on the column
+        /// header (row -1) picks nothing.
         /// </summary>
         private void dataGridView1_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             this.frm1.drakeUIRichTextBox1.Text = this.dataGridView1.CurrentRow.Cells[1].Value.ToString();
             this.Close();
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
+            // With no templates listed there is no row to delete.
+            if (this.dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             // The id is read before the confirmation prompt. Convert.ToInt32 throws if the value
             // is not numeric.
             string str = this.dataGridView1.CurrentRow.Cells[0].Value.ToString();
@@ -136,34 +157,48 @@ namespace ElsaLix
                 }
                 string cmdText = "DELETE FROM smsTemplates WHERE rb = @rb";
                 MySqlCommand command = new MySqlCommand(cmdText, this.CON);
-                command.Parameters.AddWithValue("@rb", num);
-                // Grid rows are removed only when exactly one database row was deleted.
-                // MultiSelect is off, so this loop sees at most one row.
-                if (command.ExecuteNonQuery() == 1)
+                try
                 {
-                    AutoClosingMessageBox.Show("Шаблон обрисан.", "", 0x3e8, MessageBoxButtons.OK, DialogResult.None);
-                    foreach (DataGridViewRow row in this.dataGridView1.SelectedRows)
+                    command.Parameters.AddWithValue("@rb", num);
+                    // Grid rows are removed only when exactly one database row was deleted.
+                    // MultiSelect is off, so this loop sees at most one row.
+                    if (command.ExecuteNonQuery() == 1)
                     {
-                        this.dataGridView1.Rows.RemoveAt(row.Index);
+                        AutoClosingMessageBox.Show("Шаблон обрисан.", "", 0x3e8, MessageBoxButtons.OK, DialogResult.None);
+                        foreach (DataGridViewRow row in this.dataGridView1.SelectedRows)
+                        {
+                            this.dataGridView1.Rows.RemoveAt(row.Index);
+                        }
                     }
                 }
-                if (this.CON.State == ConnectionState.Open)
+                finally
                 {
-                    this.CON.Close();
+                    command.Dispose();
+                    if (this.CON.State == ConnectionState.Open)
+                    {
+                        this.CON.Close();
+                    }
                 }
             }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
+            // With no templates listed there is no row to edit.
+            if (this.dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             string str = this.dataGridView1.CurrentRow.Cells[0].Value.ToString();
             // The id goes to the edit dialog as a string. The dialog is modal, so this form waits
             // until it closes.
-            smsEditTemplate template = new smsEditTemplate(this) {
+            using (smsEditTemplate template = new smsEditTemplate(this) {
                 drakeUIRichTextBox1 = { Text = this.dataGridView1.CurrentRow.Cells[1].Value.ToString() },
                 passId = str
-            };
-            template.ShowDialog();
+            })
+            {
+                template.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)

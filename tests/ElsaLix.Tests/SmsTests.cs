@@ -114,6 +114,35 @@ namespace ElsaLix.Tests
         }
 
         [Fact]
+        public void HeaderDoubleClickAndAnEmptyListPickNothing()
+        {
+            string text = "Шаблон " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int rb = Template(text);
+            Templates(t =>
+            {
+                // a double-click on the column header copies nothing and leaves the list open
+                Pick(t, rb);
+                Ui.Call(t, "dataGridView1_CellContentDoubleClick", t.dataGridView1, new DataGridViewCellEventArgs(1, -1));
+                Assert.Equal("", Ui.Get<smsSender>(t, "frm1").drakeUIRichTextBox1.Text);
+                Assert.True(t.Visible);
+            });
+
+            // with no templates stored, the header double-click, edit and delete do nothing
+            Ui.Scalar("DELETE FROM smsTemplates");
+            Templates(t =>
+            {
+                Assert.Empty(Ui.Messages(() =>
+                {
+                    Ui.Call(t, "dataGridView1_CellContentDoubleClick", t.dataGridView1, new DataGridViewCellEventArgs(1, -1));
+                    Ui.Call(t, "button1_Click");
+                    Ui.Call(t, "button2_Click");
+                }));
+                Assert.Empty(Application.OpenForms.OfType<smsEditTemplate>());
+                Assert.True(t.Visible);
+            });
+        }
+
+        [Fact]
         public void AddedTemplateIsStoredAndListed()
         {
             string text = "Нови шаблон " + Guid.NewGuid().ToString("N").Substring(0, 6);
