@@ -158,7 +158,7 @@ namespace ElsaLix
         private void izjavaBiraca_Paint(object sender, PaintEventArgs e)
         {
             // Draws the 2-pixel frame the borderless form otherwise lacks.
-            e.Graphics.DrawRectangle(new Pen(Color.SteelBlue, 2), this.DisplayRectangle);
+            using (Pen okvir = new Pen(Color.SteelBlue, 2)) e.Graphics.DrawRectangle(okvir, this.DisplayRectangle);
         }
 
         /// <summary>
@@ -342,11 +342,10 @@ namespace ElsaLix
             try
             {
                 // The document is made before the insert, so an exception from Word lands in the
-                // catch below and no row is inserted.
-                CreateWordDocument(installDir() + "\\\\izjava_biraca_gg2024.doc", path);
+                // catch below and no row is inserted; nor is one when the template is missing.
                 // Success means exactly one row inserted. Only then is the form cleared, so after
                 // a failure the entries stay for another try.
-                if (SaveaOG.ExecuteNonQuery() == 1)
+                if (CreateWordDocument(installDir() + "\\\\izjava_biraca_gg2024.doc", path) && SaveaOG.ExecuteNonQuery() == 1)
                 {
                     AutoClosingMessageBox.Show("Успешно сачувано и извештај је креиран", "Успешно", 1000);
                     clearTB();
@@ -400,8 +399,7 @@ namespace ElsaLix
             SaveaOGPok.Parameters.AddWithValue("@dokument", vrstadokumenta ?? "");
             try
             {
-                CreateWordDocument(installDir() + "\\\\izjava_biraca_pok_lsv.doc", path);
-                if (SaveaOGPok.ExecuteNonQuery() == 1)
+                if (CreateWordDocument(installDir() + "\\\\izjava_biraca_pok_lsv.doc", path) && SaveaOGPok.ExecuteNonQuery() == 1)
                 {
                     AutoClosingMessageBox.Show("Успешно сачувано и извештај је креиран", "Успешно", 1000);
                     clearTB();
@@ -645,6 +643,10 @@ namespace ElsaLix
             else
             {
                 MessageBox.Show("Шаблон није пронађен!", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                // With no document there is nothing to save or print: Word is quit and this row skipped.
+                wordApp.Quit(ref missing, ref missing, ref missing);
+                killProcesses(processesbeforegen, getRunningProcesses());
+                return;
             }
             aDoc.SaveAs2(ref SaveAs, ref missing, ref missing, ref missing, ref missing,
                 ref missing, ref missing, ref missing, ref missing, ref missing,
@@ -667,9 +669,10 @@ namespace ElsaLix
 
         /// <summary>
         /// Fills the template named by filename with the current values and saves it to SaveAs.
-        /// niz, prezIme, punaAdresa and the date strings must be set before the call.
+        /// niz, prezIme, punaAdresa and the date strings must be set before the call. False when
+        /// the template is missing and no document was made.
         /// </summary>
-        private void CreateWordDocument(object filename, object SaveAs)
+        private bool CreateWordDocument(object filename, object SaveAs)
         {
             List<int> processesbeforegen = getRunningProcesses();
             word.Application wordApp = new word.Application();
@@ -713,6 +716,11 @@ namespace ElsaLix
             else
             {
                 MessageBox.Show("Шаблон није пронађен!", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                // With no document there is nothing to save or print: Word is quit and the caller
+                // inserts no row.
+                wordApp.Quit(ref missing, ref missing, ref missing);
+                killProcesses(processesbeforegen, getRunningProcesses());
+                return false;
             }
             aDoc.SaveAs2(ref SaveAs, ref missing, ref missing, ref missing, ref missing,
                          ref missing, ref missing, ref missing, ref missing, ref missing,
@@ -731,6 +739,7 @@ namespace ElsaLix
             wordApp.Quit(ref missing, ref missing, ref missing);
             List<int> processesaftergen = getRunningProcesses();
             killProcesses(processesbeforegen, processesaftergen);
+            return true;
         }
         /// <summary>
         /// Collects the PIDs of every process whose name contains WINWORD, excluding this process.
@@ -749,8 +758,7 @@ namespace ElsaLix
         }
         /// <summary>
         /// Kills each PID in the after list that is absent from the before list. With before [10]
-        /// and after [10, 42], only 42 is killed. Process.GetProcessById throws if that process has
-        /// already ended.
+        /// and after [10, 42], only 42 is killed. One that ends after the snapshot is skipped.
         /// </summary>
         private void killProcesses(List<int> processesbeforegen, List<int> processesaftergen)
         {
@@ -766,8 +774,15 @@ namespace ElsaLix
                 }
                 if (!isIdPresent)
                 {
-                    Process process = Process.GetProcessById(processIdAfter);
-                    process.Kill();
+                    // GetProcessById and Kill throw for a process that is ending or has ended.
+                    try
+                    {
+                        Process process = Process.GetProcessById(processIdAfter);
+                        process.Kill();
+                    }
+                    catch (ArgumentException) { }
+                    catch (InvalidOperationException) { }
+                    catch (System.ComponentModel.Win32Exception) { }
                 }
             }
         }
@@ -919,6 +934,16 @@ namespace ElsaLix
                     }
                 }
             }
+            // niz takes all 13 digits and biracko comes from the register, so a shorter number or
+            // one the register lacks (typed over a looked-up one) is refused.
+            if (BoxJMBG.Text.Length < 13)
+            {
+                BoxJMBG.RectColor = Color.Red;
+                BoxJMBG.Focus();
+                MessageBox.Show("Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (new proveraJmbg().jmbgBiracki(BoxJMBG, CON)) { return; }
             niz = BoxJMBG.Text.ToCharArray(0, 13);
             getJMBGdata gd = new getJMBGdata();
             gd.createData(BoxJMBG, CON);
@@ -1067,6 +1092,16 @@ namespace ElsaLix
                     }
                 }
             }
+            // niz takes all 13 digits and biracko comes from the register, so a shorter number or
+            // one the register lacks (typed over a looked-up one) is refused.
+            if (BoxJMBG.Text.Length < 13)
+            {
+                BoxJMBG.RectColor = Color.Red;
+                BoxJMBG.Focus();
+                MessageBox.Show("Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (new proveraJmbg().jmbgBiracki(BoxJMBG, CON)) { return; }
             niz = BoxJMBG.Text.ToCharArray(0, 13);
 
             getJMBGdata gd = new getJMBGdata();
@@ -1129,6 +1164,16 @@ namespace ElsaLix
                     }
                 }
             }
+            // niz takes all 13 digits and biracko comes from the register, so a shorter number or
+            // one the register lacks (typed over a looked-up one) is refused.
+            if (BoxJMBG.Text.Length < 13)
+            {
+                BoxJMBG.RectColor = Color.Red;
+                BoxJMBG.Focus();
+                MessageBox.Show("Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (new proveraJmbg().jmbgBiracki(BoxJMBG, CON)) { return; }
             // The number is looked up again here only to get biracko (index 5) for the insert.
             niz = BoxJMBG.Text.ToCharArray(0, 13);
 

@@ -200,6 +200,62 @@ namespace ElsaLix.Tests
         }
 
         [Fact]
+        public void I3_ShortOrUnregisteredNumberTypedAfterTheLookupIsRefused()
+        {
+            string printer = NewDir();
+            using (izjavaBiraca f = Open())
+            {
+                TypeJmbg(f, Marko);
+                Ui.Set(f, "boxLK", "009111222");
+                Ui.Set(f, "izdavalacTxt", "ПУ Кикинда");
+                Ui.Set(f, "BoxJMBG", Marko.Substring(0, 12));
+                var shortNumber = With2("ELSALIX_PRINTER_DIR", printer, () => Ui.Messages(() => Ui.Call(f, "saveBtn_Click")));
+                Assert.Equal(new[] { "Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново." }, shortNumber);
+                Assert.Equal(System.Drawing.Color.Red, Ui.Get<DrakeUITextBox>(f, "BoxJMBG").RectColor);
+                // a valid number that is in no register, typed over the looked-up one
+                Assert.Equal(new[] { "Унети ЈМБГ није пронађен у бирачком списку." }, TypeJmbg(f, "0101990780006"));
+                var unregistered = With2("ELSALIX_PRINTER_DIR", printer, () => Ui.Messages(() => Ui.Call(f, "saveBtn_Click")));
+                Assert.Equal(new[] { "Унети ЈМБГ није пронађен у бирачком списку." }, unregistered);
+                Assert.Equal("Марко", Ui.Get<Control>(f, "BoxIme").Text);
+            }
+            Assert.Empty(Directory.GetFiles(printer));
+            Assert.Equal(0L, Ui.Scalar("SELECT COUNT(*) FROM izjavebiraca2024 WHERE јмбг IN (@a, @b, @c)",
+                ("@a", Marko), ("@b", Marko.Substring(0, 12)), ("@c", "0101990780006")));
+        }
+
+        /// <summary>Runs act with the template beside the program moved away, then puts it back.</summary>
+        static List<string> WithoutTemplate(string template, Func<List<string>> act)
+        {
+            string file = Path.Combine(Path.GetDirectoryName(typeof(izjavaBiraca).Assembly.Location), template);
+            File.Move(file, file + ".hold");
+            try { return act(); } finally { File.Move(file + ".hold", file); }
+        }
+
+        [Fact]
+        public void I3_I5_MissingTemplateIsReportedAndNothingIsPrintedOrSaved()
+        {
+            const string Missing = "Шаблон није пронађен!";
+            string printer = NewDir();
+            using (izjavaBiraca f = Open())
+            {
+                Assert.Empty(TypeJmbg(f, Nikola));
+                Ui.Set(f, "boxLK", "009111222");
+                Ui.Set(f, "izdavalacTxt", "ПУ Кикинда");
+                var save = WithoutTemplate("izjava_biraca_gg2024.doc",
+                    () => With2("ELSALIX_PRINTER_DIR", printer, () => Ui.Messages(() => Ui.Call(f, "saveBtn_Click"))));
+                Assert.Equal(new[] { Missing, "Подаци нису сачувани!" }, save);
+                Assert.Equal(Nikola, Ui.Get<Control>(f, "BoxJMBG").Text);
+
+                // the regenerate icon: each of the two statements 401 to 501 reports the template
+                var bulk = WithoutTemplate("izjava_biraca_rep_djb.doc",
+                    () => With2("ELSALIX_PRINTER_DIR", printer, () => Ui.Messages(() => Ui.Call(f, "pictureBox5_Click_1"))));
+                Assert.Equal(new[] { Missing, Missing }, bulk);
+            }
+            Assert.Empty(Directory.GetFiles(printer));
+            Assert.Equal(0L, Ui.Scalar("SELECT COUNT(*) FROM izjavebiraca2024 WHERE јмбг = @j", ("@j", Nikola)));
+        }
+
+        [Fact]
         public void I4_StatementsGridIsShownAndHiddenByTheArrows()
         {
             using (izjavaBiraca f = Open())
