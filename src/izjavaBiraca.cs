@@ -934,16 +934,11 @@ namespace ElsaLix
                     }
                 }
             }
-            // niz takes all 13 digits and biracko comes from the register, so a shorter number or
-            // one the register lacks (typed over a looked-up one) is refused.
-            if (BoxJMBG.Text.Length < 13)
-            {
-                BoxJMBG.RectColor = Color.Red;
-                BoxJMBG.Focus();
-                MessageBox.Show("Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (new proveraJmbg().jmbgBiracki(BoxJMBG, CON)) { return; }
+            // niz takes all 13 digits and biracko comes from the register, so a shorter number
+            // (makeDate says so) or one the register lacks (typed over a looked-up one) is refused.
+            proveraJmbg proveri = new proveraJmbg();
+            if (BoxJMBG.Text.Length < 13) { proveri.makeDate(BoxJMBG); return; }
+            if (proveri.jmbgBiracki(BoxJMBG, CON)) { return; }
             niz = BoxJMBG.Text.ToCharArray(0, 13);
             getJMBGdata gd = new getJMBGdata();
             gd.createData(BoxJMBG, CON);
@@ -1092,16 +1087,11 @@ namespace ElsaLix
                     }
                 }
             }
-            // niz takes all 13 digits and biracko comes from the register, so a shorter number or
-            // one the register lacks (typed over a looked-up one) is refused.
-            if (BoxJMBG.Text.Length < 13)
-            {
-                BoxJMBG.RectColor = Color.Red;
-                BoxJMBG.Focus();
-                MessageBox.Show("Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (new proveraJmbg().jmbgBiracki(BoxJMBG, CON)) { return; }
+            // niz takes all 13 digits and biracko comes from the register, so a shorter number
+            // (makeDate says so) or one the register lacks (typed over a looked-up one) is refused.
+            proveraJmbg proveri = new proveraJmbg();
+            if (BoxJMBG.Text.Length < 13) { proveri.makeDate(BoxJMBG); return; }
+            if (proveri.jmbgBiracki(BoxJMBG, CON)) { return; }
             niz = BoxJMBG.Text.ToCharArray(0, 13);
 
             getJMBGdata gd = new getJMBGdata();
@@ -1164,16 +1154,11 @@ namespace ElsaLix
                     }
                 }
             }
-            // niz takes all 13 digits and biracko comes from the register, so a shorter number or
-            // one the register lacks (typed over a looked-up one) is refused.
-            if (BoxJMBG.Text.Length < 13)
-            {
-                BoxJMBG.RectColor = Color.Red;
-                BoxJMBG.Focus();
-                MessageBox.Show("Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (new proveraJmbg().jmbgBiracki(BoxJMBG, CON)) { return; }
+            // niz takes all 13 digits and biracko comes from the register, so a shorter number
+            // (makeDate says so) or one the register lacks (typed over a looked-up one) is refused.
+            proveraJmbg proveri = new proveraJmbg();
+            if (BoxJMBG.Text.Length < 13) { proveri.makeDate(BoxJMBG); return; }
+            if (proveri.jmbgBiracki(BoxJMBG, CON)) { return; }
             // The number is looked up again here only to get biracko (index 5) for the insert.
             niz = BoxJMBG.Text.ToCharArray(0, 13);
 

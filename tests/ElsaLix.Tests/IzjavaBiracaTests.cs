@@ -211,7 +211,7 @@ namespace ElsaLix.Tests
                 Ui.Set(f, "BoxJMBG", Marko.Substring(0, 12));
                 var shortNumber = With2("ELSALIX_PRINTER_DIR", printer, () => Ui.Messages(() => Ui.Call(f, "saveBtn_Click")));
                 Assert.Equal(new[] { "Унети матични број мора да садржи 13 цифара. Унесите ЈМБГ поново." }, shortNumber);
-                Assert.Equal(System.Drawing.Color.Red, Ui.Get<DrakeUITextBox>(f, "BoxJMBG").RectColor);
+                Assert.Equal(System.Drawing.Color.Red, Ui.Get<DrakeUITextBox>(f, "BoxJMBG").ForeColor);
                 // a valid number that is in no register, typed over the looked-up one
                 Assert.Equal(new[] { "Унети ЈМБГ није пронађен у бирачком списку." }, TypeJmbg(f, "0101990780006"));
                 var unregistered = With2("ELSALIX_PRINTER_DIR", printer, () => Ui.Messages(() => Ui.Call(f, "saveBtn_Click")));
