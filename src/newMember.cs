@@ -59,6 +59,9 @@ namespace ElsaLix
 
             p.crystalReportViewer1.ReportSource = pricta;
             p.ShowDialog();
+            // a form shown with ShowDialog is not disposed when it closes
+            p.Dispose();
+            pricta.Dispose();
 
             if (CON.State == ConnectionState.Open)
                 CON.Close();

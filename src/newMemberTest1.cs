@@ -33,31 +33,36 @@ namespace ElsaLix
             {
                 // If the register holds several rows for one JMBG, each row overwrites the last,
                 // so the final row wins.
-                while (msqlDataReader1.Read())
+                try
                 {
-                    broj1[0] = toTitleCase(msqlDataReader1.GetString("Име").ToLower());
-                    broj1[1] = toTitleCase(msqlDataReader1.GetString("Презиме").ToLower());
-                    broj1[2] = toTitleCase(msqlDataReader1.GetString("Адреса").ToLower());
-                    broj1[3] = toTitleCase(msqlDataReader1.GetString("ПунБрој").ToLower());
-                    broj1[4] = toTitleCase(msqlDataReader1.GetString("Место").ToLower());
-                    broj1[5] = toTitleCase(msqlDataReader1.GetString("БирачкоМесто").ToLower());
-                    broj1[6] = toTitleCase(msqlDataReader1.GetString("ПоштанскиБрој").ToLower());
-                    broj1[7] = toTitleCase(msqlDataReader1.GetString("МесниОдбор").ToLower());
-                    broj1[8] = toTitleCase(msqlDataReader1.GetString("Пол").ToLower());
+                    while (msqlDataReader1.Read())
+                    {
+                        broj1[0] = toTitleCase(msqlDataReader1.GetString("Име").ToLower());
+                        broj1[1] = toTitleCase(msqlDataReader1.GetString("Презиме").ToLower());
+                        broj1[2] = toTitleCase(msqlDataReader1.GetString("Адреса").ToLower());
+                        broj1[3] = toTitleCase(msqlDataReader1.GetString("ПунБрој").ToLower());
+                        broj1[4] = toTitleCase(msqlDataReader1.GetString("Место").ToLower());
+                        broj1[5] = toTitleCase(msqlDataReader1.GetString("БирачкоМесто").ToLower());
+                        broj1[6] = toTitleCase(msqlDataReader1.GetString("ПоштанскиБрој").ToLower());
+                        broj1[7] = toTitleCase(msqlDataReader1.GetString("МесниОдбор").ToLower());
+                        broj1[8] = toTitleCase(msqlDataReader1.GetString("Пол").ToLower());
+                    }
                 }
-                // The reader must be closed before polDatumClana or any other command runs on CON,
-                // since a MySQL connection allows only one open reader.
-                msqlDataReader1.Close();
+                finally
+                {
+                    // The reader must be closed before polDatumClana or any other command runs on CON,
+                    // since a MySQL connection allows only one open reader; also when a read throws.
+                    msqlDataReader1.Close();
+                }
                 BoxGrad.Text = Login.passingGrad;
                 BoxIme.Text = broj1[0].ToString();
                 BoxPrezime.Text = broj1[1].ToString();
                 ComboAdresa.Text = broj1[2].ToString();
                 BoxKBroj.Text = broj1[3].ToString();
                 ComboMesto.Text = broj1[4].ToString();
-                // The polling-place number from the register is used as a 1-based position in
-                // ComboBM; a non-numeric value throws, and a number outside the list's range
-                // throws.
-                ComboBM.SelectedIndex = Convert.ToInt32(broj1[5]) - 1;
+                // The polling-place number from the register picks the ComboBM item with that rb,
+                // as the card read does; a number the place's list lacks is kept as typed text.
+                ComboBM.Text = broj1[5].ToString();
                 postanskiTxt.Text = broj1[6].ToString();
                 ComboMO.Text = broj1[7].ToString();
                 ComboPol.Text = broj1[8].ToString();
@@ -117,15 +122,22 @@ namespace ElsaLix
                 MySqlDataReader msqlDataReader = msqlCommand.ExecuteReader();
                 if (msqlDataReader.HasRows)
                 {
-                    while (msqlDataReader.Read())
+                    try
                     {
-                        userData[0] = toTitleCase(msqlDataReader.GetString("БирачкоМесто").ToLower());
-                        userData[1] = toTitleCase(msqlDataReader.GetString("МесниОдбор").ToLower());
-                        userData[2] = toTitleCase(msqlDataReader.GetString("ПоштанскиБрој").ToLower());
+                        while (msqlDataReader.Read())
+                        {
+                            userData[0] = toTitleCase(msqlDataReader.GetString("БирачкоМесто").ToLower());
+                            userData[1] = toTitleCase(msqlDataReader.GetString("МесниОдбор").ToLower());
+                            userData[2] = toTitleCase(msqlDataReader.GetString("ПоштанскиБрој").ToLower());
+                        }
                     }
-                    msqlDataReader.Close();
+                    finally
+                    {
+                        // closed also when a read throws, so CON can run later commands
+                        msqlDataReader.Close();
+                    }
                     ComboMO.Text = userData[1].ToString();
-                    // Here ComboBM is set by text, while podaciClana sets it by index.
+                    // ComboBM is set by text here, as in podaciClana.
                     ComboBM.Text = userData[0].ToString();
                     postanskiTxt.Text = userData[2].ToString();
                 }
@@ -312,7 +324,7 @@ namespace ElsaLix
             }
             else hopeGroupBox10.Enabled = false;
         }
-        private void SaveMember()
+        private bool SaveMember()
         {
             if (CON.State == ConnectionState.Closed) CON.Open();
             string query = "INSERT INTO snsclan (Име, Презиме, Пол, ДатумРођења, Године, МестоРођења, ДржаваРођења, "
@@ -390,9 +402,9 @@ namespace ElsaLix
             insertMember.Parameters.AddWithValue("@aktivan", ComboAktivan.Text);
             insertMember.Parameters.AddWithValue("@datumUclanjenja", DateUclanjenje.Text);
             insertMember.Parameters.AddWithValue("@kontrola", Login.passingKorisnik ?? "");
-            // Takes the highest clanID in the table, not an id tied to this insert, so another
-            // insert landing between the two commands would be returned here instead.
-            MySqlCommand selectIdMember = new MySqlCommand("SELECT clanID FROM snsclan WHERE clanid=(SELECT MAX(clanid) FROM snsclan)", CON);
+            // LAST_INSERT_ID is kept per connection, so it is this insert's clanID even when another
+            // user saves a member between the two commands.
+            MySqlCommand selectIdMember = new MySqlCommand("SELECT LAST_INSERT_ID()", CON);
             try
             {
                 // ExecuteNonQuery returns the affected row count; only exactly one inserted row
@@ -413,7 +425,7 @@ namespace ElsaLix
                     insertStatus.ExecuteNonQuery();
                     // Returning here leaves the connection open; it is closed at the end only when
                     // the insert failed or threw.
-                    return;
+                    return true;
                 }
                 else
                 {
@@ -425,6 +437,7 @@ namespace ElsaLix
                 MessageBox.Show(ex.Message);
             }
             if (CON.State == ConnectionState.Open) CON.Close();
+            return false;
         }
         private void BoxJMBG_Leave(object sender, EventArgs e)
         {
@@ -607,13 +620,12 @@ namespace ElsaLix
 
             }
             // Runs even when the try block above caught an exception, because only the "No" answer
-            // returns early.
-            SaveMember();
+            // returns early. A failed save keeps the form as it is.
+            if (!SaveMember()) return;
             
 
-            // Adds the row to the other form's table whether or not SaveMember succeeded; clanID
-            // then holds whatever value it had before. The column order must match that table's
-            // columns.
+            // Adds the row to the other form's table once SaveMember has saved it. The column order
+            // must match that table's columns.
             frm1.dt.Rows.Add(clanID, BoxIme.Text, BoxPrezime.Text, ComboPol.Text, DateRodjenje.Text, godineClana,
                 BoxMestoR.Text, ComboDrzava.Text, "Србија", BoxJMBG.Text, BoxGrad.Text, postanskiTxt.Text, ComboMesto.Text, ComboAdresa.Text, BoxKBroj.Text, BoxDrugaAdresa.Text,
                 BoxFix.Text, BoxMob.Text, BoxMail.Text, ComboMO.Text, ComboBM.Text, ComboSSS.Text, BoxSkola.Text, BoxZvanje.Text, BoxSpec.Text, radniRes, BoxFirma.Text, ComboSkola.Text, BoxFax.Text,

@@ -101,6 +101,60 @@ namespace ElsaLix.Tests
         }
 
         [Fact]
+        public void M2_PollingPlaceBeyondThePlaceListIsTakenAsTheRegisterHasIt()
+        {
+            // Руско Село has one polling place in bm; the register puts this voter on a second one
+            Ui.Scalar("REPLACE INTO birackispisak2023 (јмбг, Име, Презиме, Пол, ДатумРођења, Место, ПоштанскиБрој, Адреса, ПунБрој, БирачкоМесто, МесниОдбор) " +
+                "VALUES ('1507985780006', 'ЈОВАН', 'ЛУКИЋ', 'МУШКИ', '1985-07-15', 'РУСКО СЕЛО', '23314', 'ЦРКВЕНА', '12', 2, 'РУСКО СЕЛО')");
+            var (list, nm) = Open();
+            try
+            {
+                Assert.Empty(Leave(nm, "1507985780006"));
+                Assert.Equal(new[] { "Јован", "Лукић", "Руско Село", "2", "Руско Село", "23314", "Мушки" },
+                    new[] { "BoxIme", "BoxPrezime", "ComboMesto", "ComboBM", "ComboMO", "postanskiTxt", "ComboPol" }.Select(n => Text(nm, n)));
+                Assert.Equal(new DateTime(1985, 7, 15), Ui.Get<DrakeUIDatePicker>(nm, "DateRodjenje").Value.Date);
+            }
+            finally { Close(list); Ui.Scalar("DELETE FROM birackispisak2023 WHERE јмбг = '1507985780006'"); }
+        }
+
+        [Fact]
+        public void M2_M3_ARegisterRowThatFailsToReadLeavesTheConnectionFree()
+        {
+            // an imported register may lack a postal code: the column takes NULL for this one voter
+            Ui.Scalar("ALTER TABLE birackispisak2023 MODIFY ПоштанскиБрој VARCHAR(10) NULL");
+            Ui.Scalar("REPLACE INTO birackispisak2023 (јмбг, Име, Презиме, Пол, ДатумРођења, Место, ПоштанскиБрој, Адреса, ПунБрој, БирачкоМесто, МесниОдбор) " +
+                "VALUES ('2204975781005', 'ДРАГАН', 'ЛУКИЋ', 'МУШКИ', '1975-04-22', 'РУСКО СЕЛО', NULL, 'ЦРКВЕНА', '12', 1, 'РУСКО СЕЛО')");
+            string card = Path.GetTempFileName();
+            string[] lines(string jmbg, string date) => new[] { "Surname=ЛУКИЋ", "GivenName=ДРАГАН", "PersonalNumber=" + jmbg, "DateOfBirth=" + date,
+                "PlaceOfBirth=Kikinda", "StateOfBirth=Srbija", "Sex=M", "Place=Kikinda", "Street=Dositejeva", "HouseNumber=4" };
+            var (list, nm) = Open();
+            try
+            {
+                Ui.Set(nm, "BoxJMBG", "2204975781005");
+                Assert.ThrowsAny<Exception>(() => Ui.Messages(() => Ui.Call(nm, "BoxJMBG_Leave")));
+                Ui.Call(nm, "buttonCancel_Click");
+                Assert.Empty(Leave(nm, "0905970782489"));
+                Assert.Equal("Милош", Text(nm, "BoxIme"));
+
+                Ui.Call(nm, "buttonCancel_Click");
+                Environment.SetEnvironmentVariable("ELSALIX_CARD_FILE", card);
+                File.WriteAllLines(card, lines("2204975781005", "1975-04-22"));
+                Assert.StartsWith("Грешка: ", Ui.Messages(() => Ui.Call(nm, "lkBtn_Click")).Single());
+                File.WriteAllLines(card, lines("0512996783228", "1996-12-05"));
+                Assert.Empty(Ui.Messages(() => Ui.Call(nm, "lkBtn_Click")));
+                Assert.Equal(("Север", "3", "23300"), (Text(nm, "ComboMO"), Text(nm, "ComboBM"), Text(nm, "postanskiTxt")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ELSALIX_CARD_FILE", null);
+                File.Delete(card);
+                Close(list);
+                Ui.Scalar("DELETE FROM birackispisak2023 WHERE јмбг = '2204975781005'");
+                Ui.Scalar("ALTER TABLE birackispisak2023 MODIFY ПоштанскиБрој VARCHAR(10) NOT NULL DEFAULT ''");
+            }
+        }
+
+        [Fact]
         public void M3_IdCardFillsTheForm()
         {
             string card = Path.GetTempFileName();
@@ -203,6 +257,55 @@ namespace ElsaLix.Tests
                 Assert.False(Ui.Get<HopeSwitch>(nm, "hopeSwitch1").Checked);
             }
             finally { Close(list); }
+        }
+
+        [Fact]
+        public void M5_AFailedSaveKeepsTheFormAndASaveBesideAnotherUsersGetsItsOwnId()
+        {
+            Ui.Scalar("DELETE FROM snsclan WHERE ЈМБГ IN ('0303987780447', '0202002780000')");
+            var (list, nm) = Open();
+            try
+            {
+                int rows = list.dt.Rows.Count;
+                Assert.Empty(Leave(nm, "0303987780447"));
+                Ui.Set(nm, "BoxIskustvo", "двадесет година"); // longer than the column holds
+                List<string> shown = Windows(() => Ui.Call(nm, "buttonSaveNew_Click"), null, DialogResult.Yes);
+                Assert.Equal(2, shown.Count);
+                Assert.Contains("ГодинеРадногИскуства", shown[1]);
+                Assert.Null(Ui.Scalar("SELECT clanID FROM snsclan WHERE ЈМБГ = '0303987780447'"));
+                Assert.Equal(rows, list.dt.Rows.Count);
+                Assert.Equal(("0303987780447", "Бојан"), (Text(nm, "BoxJMBG"), Text(nm, "BoxIme")));
+
+                Ui.Set(nm, "BoxIskustvo", "20");
+                // holds this form's insert at a lock until another user's save is done
+                Ui.Scalar("CREATE TRIGGER drugiKorisnik AFTER INSERT ON snsclan FOR EACH ROW BEGIN DO GET_LOCK('drugiKorisnik', 20); DO RELEASE_LOCK('drugiKorisnik'); END");
+                using (var other = Ui.Connection())
+                {
+                    other.Open();
+                    Func<string, object> run = sql => new MySql.Data.MySqlClient.MySqlCommand(sql, other).ExecuteScalar();
+                    run("DO GET_LOCK('drugiKorisnik', 20)");
+                    System.Threading.Tasks.Task drugi = System.Threading.Tasks.Task.Run(() =>
+                    {
+                        for (int i = 0; i < 300 && Convert.ToInt32(run("SELECT COUNT(*) FROM information_schema.processlist WHERE state = 'User lock' AND info LIKE '%drugiKorisnik%'")) == 0; i++)
+                            System.Threading.Thread.Sleep(50);
+                        run("INSERT INTO snsclan (Име, Презиме, ЈМБГ) VALUES ('Марко', 'Лазић', '0202002780000')");
+                        run("DO RELEASE_LOCK('drugiKorisnik')");
+                    });
+                    shown = Windows(() => Ui.Call(nm, "buttonSaveNew_Click"), null, DialogResult.Yes);
+                    drugi.Wait();
+                }
+                string id = Ui.Scalar("SELECT clanID FROM snsclan WHERE ЈМБГ = '0303987780447'").ToString();
+                Assert.NotEqual(id, Ui.Scalar("SELECT clanID FROM snsclan WHERE ЈМБГ = '0202002780000'").ToString());
+                Assert.Equal("Успешно сачувано. ID члана је " + id, shown[0]);
+                Assert.Equal("Активан", Ui.Scalar("SELECT Статус FROM statusclana WHERE clanID = @id", ("@id", id)));
+                Assert.Equal((id, "0303987780447"), (list.dt.Rows[rows]["clanID"].ToString(), list.dt.Rows[rows]["ЈМБГ"]));
+            }
+            finally
+            {
+                Close(list);
+                Ui.Scalar("DROP TRIGGER IF EXISTS drugiKorisnik");
+                Ui.Scalar("DELETE FROM snsclan WHERE ЈМБГ = '0202002780000'");
+            }
         }
 
         [Fact]
