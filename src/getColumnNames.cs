@@ -24,8 +24,8 @@ namespace ElsaLix
         /// </summary>
         public string getColumns(DataGridView d, MySqlConnection con)
         {
-            // The list is never cleared, so a second call on the same instance keeps the first
-            // grid's columns at the front and indexes 103 to 105 still point at them.
+            // Cleared first, so indexes 103 to 105 point at this grid's columns on every call.
+            listVisible.Clear();
             foreach (DataGridViewColumn c in d.Columns)
             {
                 listVisible.Add(c);
@@ -49,9 +49,9 @@ namespace ElsaLix
                          zarez = ",";
                      }
                 }
-                // The CONCAT always adds a comma before the new names, even when nothing was
-                // ticked.
-                MySqlCommand cmd = new MySqlCommand("UPDATE snsclan_struct INNER JOIN snsclan ON snsclan_struct.clanID = snsclan.clanID SET snsclan_struct.чланпородице3 = CONCAT(чп3, ',', @lista) WHERE snsclan_struct.clanID = @rowID", con);
+                // CONCAT_WS puts the comma only between parts that hold text and skips a null
+                // field, so an unticked row keeps чп3 as it is.
+                MySqlCommand cmd = new MySqlCommand("UPDATE snsclan_struct INNER JOIN snsclan ON snsclan_struct.clanID = snsclan.clanID SET snsclan_struct.чланпородице3 = CONCAT_WS(',', NULLIF(чп3, ''), NULLIF(@lista, '')) WHERE snsclan_struct.clanID = @rowID", con);
                 cmd.Parameters.AddWithValue("@lista", slista.ToString());
                 cmd.Parameters.AddWithValue("@rowID", rowID);
                 cmd.ExecuteNonQuery();

@@ -361,6 +361,35 @@ namespace ElsaLix.Tests
         }
 
         [Fact]
+        public void ColumnNamesAddOnlyTheTickedHeadersToTheFamilyMemberText()
+        {
+            Ui.Scalar("UPDATE snsclan_struct SET чланпородице3 = '', чп3 = ELT(clanID, 'Милица', 'Јован', '') WHERE clanID IN (1, 2, 3)");
+            using (DataGridView grid = new DataGridView { AllowUserToAddRows = false })
+            using (var c = Ui.Connection())
+            {
+                for (int i = 0; i < 106; i++) grid.Columns.Add("k" + i, "Колона" + i);
+                grid.Columns[103].HeaderText = "ХроничниБолесник";
+                grid.Columns[104].HeaderText = "ОсобаСаИнвалидитетом";
+                grid.Columns[105].HeaderText = "Трудница";
+                void row(string id, params string[] ticks)
+                {
+                    object[] v = new object[106];
+                    v[0] = id;
+                    for (int j = 0; j < 3; j++) v[103 + j] = ticks[j];
+                    grid.Rows.Add(v);
+                }
+                row("1", "True", "False", "True");
+                row("2", "False", "False", "False");
+                row("3", "False", "True", "False");
+                c.Open();
+                new getColumnNames().getColumns(grid, c);
+            }
+            Assert.Equal("Милица,Хронични Болесник,Трудница", Ui.Scalar("SELECT чланпородице3 FROM snsclan_struct WHERE clanID = 1"));
+            Assert.Equal("Јован", Ui.Scalar("SELECT чланпородице3 FROM snsclan_struct WHERE clanID = 2"));
+            Assert.Equal("Особа Са Инвалидитетом", Ui.Scalar("SELECT чланпородице3 FROM snsclan_struct WHERE clanID = 3"));
+        }
+
+        [Fact]
         public void NewCheckedJoinsTheDirectSwitchesThatAreOn()
         {
             using (HopeGroupBox box = new HopeGroupBox())
