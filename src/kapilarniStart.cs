@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -113,7 +114,8 @@ namespace ElsaLix
         private void kapilarniStart_Paint(object sender, PaintEventArgs e)
         {
             // Draws a 2 px frame because the borderless form has none of its own.
-            e.Graphics.DrawRectangle(new System.Drawing.Pen(Color.SteelBlue, 2), this.DisplayRectangle);
+            using (Pen olovka = new Pen(Color.SteelBlue, 2))
+                e.Graphics.DrawRectangle(olovka, this.DisplayRectangle);
         }
 
         private void clsBtn_Click(object sender, EventArgs e)
@@ -214,6 +216,8 @@ namespace ElsaLix
             adapt1.Fill(tbl1);
             comboDonosilac.DataSource = tbl1;
             comboDonosilac.DisplayMember = "доносилац1";
+            if (CON.State == ConnectionState.Open)
+                CON.Close();
         }
 
         private void searchTable()
@@ -222,28 +226,28 @@ namespace ElsaLix
 
             // Each non-empty field adds a prefix match, and the parts are joined with AND.
             // Doubling quotes keeps the value a RowFilter literal, e.g. "O'B" becomes Име LIKE
-            // 'O''B%'.
+            // 'O''B%'; [, ], * and % are bracketed so LIKE takes them as plain characters.
             if (imeBox.Text.Length > 0)
             {
-                filter.Append("Име LIKE '" + imeBox.Text.Replace("'", "''") + "%'");
+                filter.Append("Име LIKE '" + Regex.Replace(imeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
 
             if (prezimeBox.Text.Length > 0)
             {
                 if (filter.Length > 0) filter.Append(" AND ");
-                filter.Append("Презиме LIKE '" + prezimeBox.Text.Replace("'", "''") + "%'");
+                filter.Append("Презиме LIKE '" + Regex.Replace(prezimeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
 
             if (ComboAdresa.Text.Length > 0)
             {
                 if (filter.Length > 0) filter.Append(" AND ");
-                filter.Append("Адреса LIKE '" + ComboAdresa.Text.Replace("'", "''") + "%'");
+                filter.Append("Адреса LIKE '" + Regex.Replace(ComboAdresa.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
 
             if (ComboMesto.Text.Length > 0)
             {
                 if (filter.Length > 0) filter.Append(" AND ");
-                filter.Append("Место LIKE '" + ComboMesto.Text.Replace("'", "''") + "%'");
+                filter.Append("Место LIKE '" + Regex.Replace(ComboMesto.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
 
             // With no criteria the filter is empty and every loaded row shows.
@@ -391,6 +395,8 @@ namespace ElsaLix
             {
                 MessageBox.Show(e.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            if (CON.State == ConnectionState.Open)
+                CON.Close();
 
         }
 
@@ -540,7 +546,7 @@ namespace ElsaLix
                 tabela = "kapilarniglas_mb";
                 tabelaDup = "kapilarniglas_dup_mb";
             }
-            if (comboPodnosilac.Text == "МИКИЋ МИКА")
+            else if (comboPodnosilac.Text == "МИКИЋ МИКА")
             {
                 tabela = "kapilarniglas_poksoc";
                 tabelaDup = "kapilarniglas_dup_poksoc";
@@ -795,41 +801,49 @@ namespace ElsaLix
             Excel._Workbook workbook;
             Excel._Worksheet activesheet;
             object misValue = System.Reflection.Missing.Value;
-            // Runs hidden; nothing is shown to the user while the template is filled.
+            // Runs hidden; nothing is shown to the user while the template is filled. No prompt
+            // could be answered either, so alerts are off and SaveAs replaces that day's file.
             app = new Excel.Application();
             app.Visible = false;
+            app.DisplayAlerts = false;
 
-            //открываме work book 
-            workbook = app.Workbooks.Open("I:\\\\_ORGANIZACIJA\\\\Kampanja 2020\\\\Lokal\\\\Kapilarni\\\\temp.xlsx");
-            activesheet = workbook.ActiveSheet;
-            //сетujемо 
-            activesheet.Cells[1, 1] = System.DateTime.Now.ToShortDateString();
-            // Row 2 holds the main tables and row 10 the _mb tables. Column 3 is the total
-            // including duplicates, e.g. uku 120 and ukuD 15 give 135. Column 4 is the city count
-            // including duplicates, and column 6 the city count from the main table alone.
-            activesheet.Cells[2, 3] = uku + ukuD;
-            activesheet.Cells[2, 4] = ukuKi + ukuKiD;
-            activesheet.Cells[2, 6] = ukuKi;
-            activesheet.Cells[5, 9] = ukuCl;
-            activesheet.Cells[3, 9] = ukuDvanKi;
-            activesheet.Cells[10, 3] = ukuBM + ukuBMdup;
-            activesheet.Cells[10, 4] = ukuBMKi + ukuBMKiDup;
-            activesheet.Cells[10, 6] = ukuBMKi;
-            activesheet.Cells[11, 9] = ukuBMDupVanKi;
-            app.Visible = false;
-            app.UserControl = false;
-            // The saved name carries the current short date, so each day's export gets its own
-            // file.
-            workbook.SaveAs("I:\\_ORGANIZACIJA\\Kampanja 2020\\Lokal\\Kapilarni\\Табела за извештај " + System.DateTime.Now.ToShortDateString() + ".xlsx", Excel.XlFileFormat.xlOpenXMLWorkbook,
-                System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, Excel.XlSaveAsAccessMode.xlNoChange,
-                System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+            try
+            {
+                //открываме work book 
+                workbook = app.Workbooks.Open("I:\\\\_ORGANIZACIJA\\\\Kampanja 2020\\\\Lokal\\\\Kapilarni\\\\temp.xlsx");
+                activesheet = workbook.ActiveSheet;
+                //сетujемо 
+                activesheet.Cells[1, 1] = System.DateTime.Now.ToShortDateString();
+                // Row 2 holds the main tables and row 10 the _mb tables. Column 3 is the total
+                // including duplicates, e.g. uku 120 and ukuD 15 give 135. Column 4 is the city count
+                // including duplicates, and column 6 the city count from the main table alone.
+                activesheet.Cells[2, 3] = uku + ukuD;
+                activesheet.Cells[2, 4] = ukuKi + ukuKiD;
+                activesheet.Cells[2, 6] = ukuKi;
+                activesheet.Cells[5, 9] = ukuCl;
+                activesheet.Cells[3, 9] = ukuDvanKi;
+                activesheet.Cells[10, 3] = ukuBM + ukuBMdup;
+                activesheet.Cells[10, 4] = ukuBMKi + ukuBMKiDup;
+                activesheet.Cells[10, 6] = ukuBMKi;
+                activesheet.Cells[11, 9] = ukuBMDupVanKi;
+                app.Visible = false;
+                app.UserControl = false;
+                // The saved name carries the current short date, so each day's export gets its own
+                // file, and a second export that day replaces it.
+                workbook.SaveAs("I:\\_ORGANIZACIJA\\Kampanja 2020\\Lokal\\Kapilarni\\Табела за извештај " + System.DateTime.Now.ToShortDateString() + ".xlsx", Excel.XlFileFormat.xlOpenXMLWorkbook,
+                    System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, Excel.XlSaveAsAccessMode.xlNoChange,
+                    System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
 
-            //финализираме със затваряне на app-s
-            workbook.Close(misValue, misValue, misValue);
-            // Quit alone may leave the process running; the kill step that follows removes it.
-            app.Quit();
-            List<int> processaftergen = getRunningProcesses();
-            killProcesses(processbeforegen, processaftergen);
+                //финализираме със затваряне на app-s
+                workbook.Close(misValue, misValue, misValue);
+            }
+            finally
+            {
+                // Quit alone may leave the process running; the kill step that follows removes it.
+                app.Quit();
+                List<int> processaftergen = getRunningProcesses();
+                killProcesses(processbeforegen, processaftergen);
+            }
             MessageBox.Show("Извештај креиран.", "Успешно", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 

@@ -5,11 +5,15 @@
 // is written as \\, a line feed as \n and a carriage return as \r. Workbooks.Open of an existing
 // file loads such lines (other lines are skipped); of a missing file it starts an empty workbook.
 // Paths: backslashes are read as separators on non-Windows systems, and SaveAs creates the folders.
+// SaveAs over an existing file asks whether to replace it unless DisplayAlerts is false (it is
+// true by default); no one can answer a hidden Excel, so here that save fails as the answer No
+// makes it fail (COMException).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace Microsoft.Office.Interop.Excel
@@ -20,8 +24,9 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Application
     {
-        public Application() { Workbooks = new Workbooks(); }
+        public Application() { Workbooks = new Workbooks(this); }
         public bool Visible { get; set; }
+        public bool DisplayAlerts { get; set; } = true;
         public bool UserControl { get; set; }
         public Workbooks Workbooks { get; }
         public void Quit() { Workbooks.Items.Clear(); }
@@ -30,7 +35,8 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbooks
     {
         internal readonly List<_Workbook> Items = new List<_Workbook>();
-        internal Workbooks() { }
+        internal readonly Application app;
+        internal Workbooks(Application app) { this.app = app; }
 
         public _Workbook Open(string Filename)
         {
@@ -56,6 +62,8 @@ namespace Microsoft.Office.Interop.Excel
             object ConflictResolution, object AddToMru, object TextCodepage, object TextVisualLayout, object Local)
         {
             string path = _Workbook.Local(Convert.ToString(Filename));
+            if (owner.app.DisplayAlerts && !owner.app.Visible && File.Exists(path))
+                throw new COMException("SaveAs method of Workbook class failed", unchecked((int)0x800A03EC));
             string dir = Path.GetDirectoryName(Path.GetFullPath(path));
             if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
             File.WriteAllText(path, sheet.ToText(), new UTF8Encoding(false));

@@ -208,8 +208,12 @@ namespace ElsaLix.Tests
                 File.Delete(path);
                 Assert.Equal(new[] { "Извештај креиран." }, Ui.Messages(() => Ui.Call(k, "btnIzvestaj_Click")));
                 string clanovi = Ui.Scalar("SELECT COUNT(*) FROM snsclan").ToString();
-                Assert.Equal(new[] { "1,1: " + DateTime.Now.ToShortDateString(), "2,3: 8", "2,4: 5", "2,6: 4", "3,9: 2", "5,9: " + clanovi, "10,3: 5", "10,4: 2", "10,6: 1", "11,9: 2" },
-                    File.ReadAllLines(path));
+                string[] cells = { "1,1: " + DateTime.Now.ToShortDateString(), "2,3: 8", "2,4: 5", "2,6: 4", "3,9: 2", "5,9: " + clanovi, "10,3: 5", "10,4: 2", "10,6: 1", "11,9: 2" };
+                Assert.Equal(cells, File.ReadAllLines(path));
+                // a second export the same day replaces that day's file
+                File.WriteAllText(path, "");
+                Assert.Equal(new[] { "Извештај креиран." }, Ui.Messages(() => Ui.Call(k, "btnIzvestaj_Click")));
+                Assert.Equal(cells, File.ReadAllLines(path));
                 File.Delete(path);
             }
         }
