@@ -81,6 +81,8 @@ namespace ElsaLix
         int kapNalisti;
         public string redni;
         public string kapRb;
+        // One tooltip for the field checks, disposed with the form.
+        ToolTip tt = new ToolTip();
         /// <summary>
         /// Fillcombo sets DataSources, which select the first item. The combos are set back to -1
         /// afterwards so they start empty.
@@ -88,6 +90,7 @@ namespace ElsaLix
         public kapilarniLista()
         {
             InitializeComponent();
+            components.Add(tt);
             Fillcombo();
             loadBiracki();
             button2.Enabled = false;
@@ -113,7 +116,8 @@ namespace ElsaLix
         /// </summary>
         private void kapilarniLista_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.SteelBlue, 2), this.DisplayRectangle);
+            using (System.Drawing.Pen olovka = new System.Drawing.Pen(System.Drawing.Color.SteelBlue, 2))
+                e.Graphics.DrawRectangle(olovka, this.DisplayRectangle);
         }
 
         private void clsBtn_Click(object sender, EventArgs e)
@@ -235,30 +239,30 @@ namespace ElsaLix
             {
                 if (sb.Length > 0) sb.Append(" AND ");
                 // Single quotes are doubled because the filter expression uses quoted string
-                // literals.
-                sb.Append("јмбг LIKE '" + jmbgTxt.Text.Replace("'", "''") + "%'");
+                // literals; [, ], * and % are bracketed so LIKE takes them as plain characters.
+                sb.Append("јмбг LIKE '" + System.Text.RegularExpressions.Regex.Replace(jmbgTxt.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
             if (imeBox.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Име LIKE '" + imeBox.Text.Replace("'", "''") + "%'");
+                sb.Append("Име LIKE '" + System.Text.RegularExpressions.Regex.Replace(imeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
             if (prezimeBox.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Презиме LIKE '" + prezimeBox.Text.Replace("'", "''") + "%'");
+                sb.Append("Презиме LIKE '" + System.Text.RegularExpressions.Regex.Replace(prezimeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
             //pretraga po adresi
             if (ComboAdresa.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Адреса LIKE '" + ComboAdresa.Text.Replace("'", "''") + "%'");
+                sb.Append("Адреса LIKE '" + System.Text.RegularExpressions.Regex.Replace(ComboAdresa.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
             //pretraga po mestu
             if (ComboMesto.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Место LIKE '" + ComboMesto.Text.Replace("'", "''") + "%'");
+                sb.Append("Место LIKE '" + System.Text.RegularExpressions.Regex.Replace(ComboMesto.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
             }
             dv = new DataView(dt);
             dv.RowFilter = sb.ToString();
@@ -428,7 +432,8 @@ namespace ElsaLix
                     }
                 }
                 //dodavanje u dgv
-                string query1 = "SELECT rb FROM kapilarniglas2024 WHERE rb=(SELECT MAX(rb) FROM kapilarniglas2024)";
+                // The rb of this connection's own insert; the highest rb may be another operator's entry.
+                string query1 = "SELECT LAST_INSERT_ID()";
                 MySqlCommand cmd2 = new MySqlCommand(query1, CON);
                 MySqlDataReader mdr2 = cmd2.ExecuteReader();
                 if (mdr2.Read())
@@ -695,6 +700,7 @@ namespace ElsaLix
             }
             else kapilarniEdit.datumL.Text = "";
             kapilarniEdit.ShowDialog();
+            kapilarniEdit.Dispose();
         }
 
         private void listaView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -838,16 +844,15 @@ namespace ElsaLix
         //metode za validaciju
         private void CheckNumbers(object sender, EventArgs e)
         {
-            // Only the first character is checked, so "12a" passes. A box that starts with a
-            // non-digit is cleared, and the clear raises TextChanged again with empty text, which
-            // passes.
+            // Every character is checked, so "12a" is refused too (the list number goes into a
+            // number column). A box that holds a non-digit is cleared, and the clear raises
+            // TextChanged again with empty text, which passes.
             DrakeUI.Framework.DrakeUITextBox textBox = (DrakeUI.Framework.DrakeUITextBox)sender;
             if (textBox.Text.Length > 0)
             {
-                if (!char.IsDigit(textBox.Text[0]))
+                if (!textBox.Text.All(char.IsDigit))
                 {
                     int duration = 2000;
-                    ToolTip tt = new ToolTip();
                     tt.Show("Ово поље прихвата само нумеричке карактере!", textBox, 0, 25, duration);
                     textBox.Clear();
                 }
@@ -861,7 +866,6 @@ namespace ElsaLix
             if (!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text, @"\p{IsCyrillic}"))
             {
                 int duration = 2000;
-                ToolTip tt = new ToolTip();
                 tt.Show("За унос података користите ћирилицу!", textBox, 0, 25, duration);
                 textBox.Clear();
             }

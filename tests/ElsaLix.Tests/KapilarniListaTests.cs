@@ -130,7 +130,7 @@ namespace ElsaLix.Tests
         }
 
         [Fact]
-        public void ManualEntryNeedsBothNamesAndIsSavedAsManual()
+        public void ManualEntryNeedsBothNamesIsSavedAsManualAndListedUnderItsOwnRb()
         {
             using (kapilarniLista f = Open())
             {
@@ -143,7 +143,13 @@ namespace ElsaLix.Tests
                 Assert.True(save.Enabled);
                 Ui.Set(f, "txt5", "0641234567");
                 Ui.Set(f, "brojListe", "41");
-                Assert.Empty(Save(f));
+                // another operator saves an entry on list 42 while the success message shows
+                Assert.Equal(new[] { "Успешно сачувано." }, Ui.Windows(() => Ui.Call(f, "button2_Click"), w =>
+                {
+                    Ui.Scalar("INSERT INTO kapilarniglas2024 (Име, Презиме, РедниБројЛисте) VALUES ('ДРУГИ', 'ОПЕРАТЕР', 42)");
+                    return string.Join(" ", Ui.All(w).OfType<Label>().Select(l => l.Text));
+                }));
+                Assert.Equal(new[] { Ui.Scalar("SELECT rb FROM kapilarniglas2024 WHERE РедниБројЛисте = 41").ToString() }, Column(f.listaView, "rb"));
                 Ui.Set(f, "brojListe", "");
                 Ui.Set(f, "brojListe", "41");
                 Assert.Equal(new[] { Color.Silver }, Colours(f.listaView));
@@ -177,6 +183,8 @@ namespace ElsaLix.Tests
                     Assert.Equal("", Leave(box, "0612345678"));
                 }
                 Ui.Set(f, "brojListe", "а1");
+                Assert.Equal("", Ui.Get<Control>(f, "brojListe").Text);
+                Ui.Set(f, "brojListe", "1а");
                 Assert.Equal("", Ui.Get<Control>(f, "brojListe").Text);
                 Ui.Set(f, "jmbgTxt", "x");
                 Assert.Equal("", Ui.Get<Control>(f, "jmbgTxt").Text);
