@@ -169,7 +169,7 @@ namespace ElsaLix
         private void CheckNumbers(object sender, EventArgs e)
         {
             DrakeUI.Framework.DrakeUITextBox textBox = (DrakeUI.Framework.DrakeUITextBox)sender;
-            if (textBox.Text.Length > 0 && !char.IsDigit(textBox.Text[0]))
+            if (textBox.Text.Length > 0 && !textBox.Text.All(char.IsDigit))
             {
                 ToolTip tt = new ToolTip();
                 tt.Show("Ово поље прихвата само нумеричке карактере!", textBox, 0, 25, 2000);

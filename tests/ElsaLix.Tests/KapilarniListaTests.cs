@@ -220,7 +220,7 @@ namespace ElsaLix.Tests
                     ed.txt5.Text = "0712";
                     phone = Ui.Messages(() => Ui.Call(ed, "proveraMobilnog", ed.txt5, EventArgs.Empty));
                     ed.txt5.Text = "0649998877";
-                    ed.brojListe.Text = "";
+                    ed.brojListe.Text = "2а"; // a letter after the digits clears the box
                     refused = Ui.Messages(() => Ui.Call(ed, "saveBtn_Click"));
                     ed.brojListe.Text = "2";
                     ed.cmbAdresa.Text = "Главна";
