@@ -240,29 +240,29 @@ namespace ElsaLix
                 if (sb.Length > 0) sb.Append(" AND ");
                 // Single quotes are doubled because the filter expression uses quoted string
                 // literals; [, ], * and % are bracketed so LIKE takes them as plain characters.
-                sb.Append("јмбг LIKE '" + System.Text.RegularExpressions.Regex.Replace(jmbgTxt.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                sb.Append("јмбг LIKE '" + buildString.likeVrednost(jmbgTxt.Text) + "%'");
             }
             if (imeBox.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Име LIKE '" + System.Text.RegularExpressions.Regex.Replace(imeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                sb.Append("Име LIKE '" + buildString.likeVrednost(imeBox.Text) + "%'");
             }
             if (prezimeBox.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Презиме LIKE '" + System.Text.RegularExpressions.Regex.Replace(prezimeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                sb.Append("Презиме LIKE '" + buildString.likeVrednost(prezimeBox.Text) + "%'");
             }
             //pretraga po adresi
             if (ComboAdresa.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Адреса LIKE '" + System.Text.RegularExpressions.Regex.Replace(ComboAdresa.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                sb.Append("Адреса LIKE '" + buildString.likeVrednost(ComboAdresa.Text) + "%'");
             }
             //pretraga po mestu
             if (ComboMesto.Text.Length > 0)
             {
                 if (sb.Length > 0) sb.Append(" AND ");
-                sb.Append("Место LIKE '" + System.Text.RegularExpressions.Regex.Replace(ComboMesto.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                sb.Append("Место LIKE '" + buildString.likeVrednost(ComboMesto.Text) + "%'");
             }
             dv = new DataView(dt);
             dv.RowFilter = sb.ToString();

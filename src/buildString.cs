@@ -92,5 +92,14 @@ namespace ElsaLix
             // No checked entries gives an empty string.
             return sb.ToString();
         }
+
+        /// <summary>
+        /// A typed value as a RowFilter LIKE literal: quotes doubled, and [, ], * and % bracketed
+        /// so LIKE takes them as plain characters, e.g. O'B[1 gives O''B[[]1.
+        /// </summary>
+        public static string likeVrednost(string s)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(s, @"[\[\]*%]", "[$0]").Replace("'", "''");
+        }
     }
 }

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -229,25 +228,25 @@ namespace ElsaLix
             // 'O''B%'; [, ], * and % are bracketed so LIKE takes them as plain characters.
             if (imeBox.Text.Length > 0)
             {
-                filter.Append("Име LIKE '" + Regex.Replace(imeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                filter.Append("Име LIKE '" + buildString.likeVrednost(imeBox.Text) + "%'");
             }
 
             if (prezimeBox.Text.Length > 0)
             {
                 if (filter.Length > 0) filter.Append(" AND ");
-                filter.Append("Презиме LIKE '" + Regex.Replace(prezimeBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                filter.Append("Презиме LIKE '" + buildString.likeVrednost(prezimeBox.Text) + "%'");
             }
 
             if (ComboAdresa.Text.Length > 0)
             {
                 if (filter.Length > 0) filter.Append(" AND ");
-                filter.Append("Адреса LIKE '" + Regex.Replace(ComboAdresa.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                filter.Append("Адреса LIKE '" + buildString.likeVrednost(ComboAdresa.Text) + "%'");
             }
 
             if (ComboMesto.Text.Length > 0)
             {
                 if (filter.Length > 0) filter.Append(" AND ");
-                filter.Append("Место LIKE '" + Regex.Replace(ComboMesto.Text, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
+                filter.Append("Место LIKE '" + buildString.likeVrednost(ComboMesto.Text) + "%'");
             }
 
             // With no criteria the filter is empty and every loaded row shows.
@@ -782,8 +781,15 @@ namespace ElsaLix
                 }
                 if (!pidfound)
                 {
-                    Process proc = Process.GetProcessById(aftergenpid);
-                    proc.Kill();
+                    // GetProcessById and Kill throw for a process that is ending or has ended.
+                    try
+                    {
+                        Process proc = Process.GetProcessById(aftergenpid);
+                        proc.Kill();
+                    }
+                    catch (ArgumentException) { }
+                    catch (InvalidOperationException) { }
+                    catch (System.ComponentModel.Win32Exception) { }
                 }
             }
         }
